@@ -3,6 +3,8 @@ using System.Windows.Forms;
 
 namespace CalsaTia.E4000
 {
+    public delegate void ChangeVisibilityEventHandler(object sender, ChangeVisibilityEventArgs e);
+
     /// <summary>
     /// Occurs when the active screen should receive notice that its visibility should be adjusted.
     /// </summary>

@@ -720,9 +720,9 @@ namespace CalsaTia.E4000
                 // The event is raised before any per-sensor value is read, so subscribers run
                 // first. When there are no subscribers, nothing is raised and the module values
                 // are used as they already are.
-                if (EnOceanSensorsInit != null)
+                if (GetEOSensorSNVTypes != null)
                 {
-                    EnOceanSensorsInit(this, new EventArgs());
+                    GetEOSensorSNVTypes(this, new EventArgs());
                 }
 
                 // Each of the 10 sensors advances the progress bar twice in this loop, once
@@ -1102,9 +1102,9 @@ namespace CalsaTia.E4000
                 // The status line "EO Actuator NV Types Retrieved" is written only when the event
                 // has subscribers. Without subscribers, the configured actuator types are used as
                 // they are and no message appears.
-                if (EnOceanActuatorsInit != null)
+                if (GetEOActuatorSNVTypes != null)
                 {
-                    EnOceanActuatorsInit(this, new EventArgs());
+                    GetEOActuatorSNVTypes(this, new EventArgs());
                     txtStatus.AppendText(String.Format("EO Actuator NV Types Retrieved") + Environment.NewLine);
                 }
 

@@ -6,10 +6,7 @@ using System.Resources;
 using System.Threading;
 using System.Collections;
 using Echelon.LNS.Interop;
-using LNSInformation;
 using Echelon.LNS.Plugin;
-using StartSelectionForm;
-using Modbus;
 namespace CalsaTia.E4000
 {
     public partial class E4000ConfigPlugInForm : PluginFormBase

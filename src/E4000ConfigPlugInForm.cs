@@ -10,6 +10,10 @@ using Echelon.LNS.Interop;
 
 namespace CalsaTia.E4000
 {
+    public delegate void LoadSettingsEventHandler(object sender, EventArgs e);
+    public delegate void GetEOSensorNVTypes(object sender, EventArgs e);
+    public delegate void GetEOActuatorNVTypes(object sender, EventArgs e);
+
     public partial class E4000ConfigPlugInForm : PluginFormBase
     {
         bool showDescriptions;

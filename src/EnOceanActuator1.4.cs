@@ -5,8 +5,6 @@ namespace CalsaTia.E4000
 {
     public partial class EnOceanActuator1 : Form
     {
-        public static bool isInstance = false;
-        public static EnOceanActuator1 InstanceActive = null;
 
         private void EnOceanActuator1_FormClosing(object sender, FormClosingEventArgs e)
         {

@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO.Ports;
 using System.Resources;
 using System.Windows.Forms;
-using Echelon.LNS.Plugin.Framework;
 
 namespace CalsaTia.E4000
 {

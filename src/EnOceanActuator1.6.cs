@@ -6,34 +6,6 @@ namespace CalsaTia.E4000
 {
     public partial class EnOceanActuator1 : Form
     {
-        private GroupBox gbEOActuatorFunct1;
-        private ComboBox cbEOAct1Func;
-        private GroupBox gbEOA1LghtActCaract;
-        private ComboBox cbEOA1TypOfCmd;
-        private ComboBox cbEOA1OpMode;
-        private ComboBox cbEOA1UsePresSwOffDly;
-        private NumericUpDown nudEOA1SwOffTime;
-        private NumericUpDown nudEOA1MaxArtLum;
-        private NumericUpDown nudEOA1LuxTarget;
-        private NumericUpDown nudEOA1CtrlStart;
-        private Label lblEOA1Location;
-        private Label lblEOA1SysDesc;
-        private ComboBox cbEOA1SysDesc;
-        private ComboBox cbEOA1Location;
-        private GroupBox gbEOA1LightScene;
-        private GroupBox gbEOA1ActCaract2;
-        private ComboBox cbEOA1LuxHyst;
-        private NumericUpDown nudEOA1LuxStPt;
-        private GroupBox gbEOA1TempActCharact;
-        private GroupBox gbEOA1TempIncSettings;
-        private GroupBox gbEOA1TempRedSettings;
-        private GroupBox gbEOA1HVACSettings;
-        private GroupBox gbEOA1WeatherEvents;
-        private ComboBox cbEOA1VentTypOfCtrl;
-        private Label lblEOA1VentTypOfCtrl;
-        private Label lblEOA1VentRevCmd;
-        private ComboBox cbEOA1VentRevCmd;
-        private int nmbrOfEOActuator;
         
         // Handles Select Actuator function combobox
         private void cbEOAct1Func_SelectedIndexChanged(object sender, EventArgs e)

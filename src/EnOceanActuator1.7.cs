@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Configuration.Install;
 using Echelon.LNS.Plugin;
-using CalsaTia.ES75x.Common;
 using CalsaTia.E4000;
 
 namespace CalsaTia.E4000

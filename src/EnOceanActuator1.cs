@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Echelon.LNS.ObjectModeling;
-using Echelon.LNS.Plugin.ConfigPropertyEditor;
 
 namespace CalsaTia.E4000
 {

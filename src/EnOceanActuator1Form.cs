@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Echelon.LNS.Plugin.Editing;
-using Echelon.LNS;
-using LNS_Tree_Item = Echelon.LNS.Plugin.Editing.TreeItem;
 
 namespace CalsaTia.E4000
 {

@@ -5,11 +5,7 @@ namespace CalsaTia.E4000 {
 
     using Echelon.LNS.Interop;
     using Echelon.LNS.Plugin;
-    using Echelon.LNS.Plugin.Attributes;
-    using Echelon.LNS.Plugin.Apis;
-    using Echelon.LNS.Plugin.Utils;
 
-    using SharedConstants;
 
 	public partial class EnOceanSensor1 : PluginFormBase {
 

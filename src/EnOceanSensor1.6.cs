@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Echelon.LNS.Plugin;
-using Echelon.LNS.Interoperability;
-using Echelon.LNS.Plugin.Framework;
 using Echelon.LNS.Interop;
 using CalsaTia.E4000;  // added for MicroLinkPlugIn
 

@@ -5,8 +5,6 @@ namespace CalsaTia.E4000
 	using System;
 	
 	using Echelon.LNS.Plugin;
-	using Echelon.LNS.Plugin.Framework;
-	using NodeUtilCtrl;
 	
  	public partial class EnOceanSensor1 : PluginFormBase
  	{

@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using Echelon;
 using Echelon.LNS.Plugin;
 
 namespace CalsaTia.E4000

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Echelon.LNS.Plugin;
-using E4000ConfigPlugIn;
 using Echelon.LNS.Interop;
 
 namespace CalsaTia.E4000
