@@ -60,7 +60,7 @@ namespace CalsaTia.E4000
 		
 		private void cbEOS1StaircaseTmr_SelectedIndexChanged(System.Object sender, System.EventArgs e)
 		{
-			EnOceanSensorModule.dlyTimer[nmbrOfEOSensor] = cbSwStrcsLght.SelectedIndex + 1;
+			EnOceanSensorModule.dlyTimer[nmbrOfEOSensor] = cbEOS1StaircaseTmr.SelectedIndex + 1;
 		}
 		
 		/// <summary>

@@ -166,7 +166,7 @@ namespace Echelon.LNS.Plugin
         /// Command lines:
         ///   /register &lt;db&gt;      records each plug-in type's PluginInfo and PluginCommands in the database;
         ///   &lt;db&gt; [command id]   runs the command (default 10001, a number or a name) on the database's
-        ///                       device, shows the main form and runs the message loop.
+        ///                       device with the main form shown, then runs the message loop.
         /// The unregister command removes the registration and ends without a form.
         /// </summary>
         public void StartPluginServer(string[] args, Type[] types)
@@ -216,10 +216,10 @@ namespace Echelon.LNS.Plugin
         }
 
         /// <summary>
-        /// Opens the database, creates the plug-in object from the first type, gives its form one
-        /// action (the command on the database's device) and calls the form's ActivatePlugin.
-        /// Returns the plug-in object, whose form is not yet shown. For the unregister command the
-        /// registration is removed from the database instead, and null is returned.
+        /// Opens the database, creates the plug-in object from the first type, gives it one action
+        /// (the command on the database's device), shows its form and calls the form's
+        /// ActivatePlugin. Returns the plug-in object; no message loop is run. For the unregister
+        /// command the registration is removed from the database instead, and null is returned.
         /// </summary>
         public static PluginObjectBase RunCommand(string dbPath, Type[] types, EnumCommandIds command)
         {
@@ -241,6 +241,9 @@ namespace Echelon.LNS.Plugin
                 ObjectName = db.Device.Name,
                 LcaObject = db.Device
             });
+            // Shown first: the plug-in's windows find the main form among the open forms, which
+            // hold only forms that have been shown.
+            plugin.PluginForm.Show();
             plugin.PluginForm.HostActivatePlugin();
             return plugin;
         }

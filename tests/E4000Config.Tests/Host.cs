@@ -1,0 +1,131 @@
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using CalsaTia.E4000;
+using Echelon.LNS.Interop;
+using Echelon.LNS.Plugin;
+
+namespace E4000Config.Tests
+{
+    /// <summary>
+    /// Runs the plug-in as its host does, on a copy of the stand-in's network database, with every
+    /// window on one UI thread shared by all tests.
+    /// </summary>
+    public sealed class Host : IDisposable
+    {
+        static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+
+        static Host()
+        {
+            Thread ui = new Thread(() => { foreach (Action a in work.GetConsumingEnumerable()) a(); });
+            ui.IsBackground = true;
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+        }
+
+        /// <summary>Runs an action on the UI thread and waits for it; its exception is rethrown.</summary>
+        public static void Ui(Action action)
+        {
+            Exception error = null;
+            using (ManualResetEventSlim done = new ManualResetEventSlim())
+            {
+                work.Add(() => { try { action(); Application.DoEvents(); } catch (Exception e) { error = e; } finally { done.Set(); } });
+                done.Wait();
+            }
+            if (error != null) throw new Exception(error.Message, error);
+        }
+
+        public static T Ui<T>(Func<T> func)
+        {
+            T result = default(T);
+            Ui(() => { result = func(); });
+            return result;
+        }
+
+        public readonly string Db;
+        public E4000ConfigPlugInForm Form;
+
+        /// <summary>
+        /// Copies the network database, lets edit change the copy, then runs the configuration
+        /// command through the plug-in server's Main as the host does (no message loop).
+        /// </summary>
+        public Host(Func<string, string> edit = null, bool run = true)
+        {
+            Db = Path.Combine(Path.GetTempPath(), "e4000-test-" + Guid.NewGuid().ToString("N") + ".txt");
+            string source = Path.Combine(Path.GetDirectoryName(new Uri(typeof(Host).Assembly.CodeBase).LocalPath), "stubs", "e4000-network.txt");
+            string text = File.ReadAllText(source);
+            File.WriteAllText(Db, edit == null ? text : edit(text));
+            if (run)
+            {
+                Ui(() => { Form = (E4000ConfigPlugInForm)PluginServerBase.RunCommand(Db, new[] { typeof(E4000ConfigPlugInObject) }, E4000ConfigPlugInObject.CommandId_GetCPs).PluginForm; });
+            }
+        }
+
+        public string Status { get { return Ui(() => Control<TextBox>(Form, "txtStatus").Text); } }
+
+        public string DbText { get { return File.ReadAllText(Db); } }
+
+        /// <summary>The open window of a type (and caption, for the sensor and actuator windows).</summary>
+        public static Form Window(Type type, string caption = null)
+        {
+            foreach (Form f in Application.OpenForms)
+            {
+                if (f.GetType() == type && (caption == null || f.Text == caption)) return f;
+            }
+            return null;
+        }
+
+        /// <summary>A control found by name anywhere in a form.</summary>
+        public static T Control<T>(Control parent, string name) where T : Control
+        {
+            Control[] found = parent.Controls.Find(name, true);
+            if (found.Length == 0) throw new ArgumentException("no control " + name);
+            return (T)found[0];
+        }
+
+        /// <summary>Clicks a tool strip button or menu item of the main window by name.</summary>
+        public void Click(string itemName)
+        {
+            Ui(() =>
+            {
+                foreach (Control c in Form.Controls)
+                {
+                    ToolStrip strip = c as ToolStrip;
+                    if (strip == null) continue;
+                    ToolStripItem[] items = strip.Items.Find(itemName, true);
+                    if (items.Length > 0) { items[0].PerformClick(); return; }
+                }
+                throw new ArgumentException("no item " + itemName);
+            });
+        }
+
+        /// <summary>Calls a non-public method of an object (an event handler the designer wires).</summary>
+        public static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
+                .Invoke(target, args);
+        }
+
+        public static object Field(object target, string field)
+        {
+            return target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        public void Dispose()
+        {
+            Ui(() =>
+            {
+                for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
+                {
+                    Form f = Application.OpenForms[i];
+                    if (!(f is E4000ConfigPlugInForm)) { f.Close(); f.Dispose(); }
+                }
+                if (Form != null) { Form.Close(); Form.Dispose(); }
+            });
+            File.Delete(Db);
+        }
+    }
+}
