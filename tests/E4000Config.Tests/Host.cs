@@ -58,6 +58,15 @@ namespace E4000Config.Tests
             string source = Path.Combine(Path.GetDirectoryName(new Uri(typeof(Host).Assembly.CodeBase).LocalPath), "stubs", "e4000-network.txt");
             string text = File.ReadAllText(source);
             File.WriteAllText(Db, edit == null ? text : edit(text));
+            // A new process has no subscribers on the plug-in's static events: drop those of the
+            // windows of earlier tests.
+            foreach (Type type in typeof(E4000ConfigPlugInForm).Assembly.GetTypes())
+            {
+                foreach (FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public))
+                {
+                    if (typeof(Delegate).IsAssignableFrom(field.FieldType) && !field.IsLiteral && !field.IsInitOnly) field.SetValue(null, null);
+                }
+            }
             if (run)
             {
                 Ui(() => { Form = (E4000ConfigPlugInForm)PluginServerBase.RunCommand(Db, new[] { typeof(E4000ConfigPlugInObject) }, E4000ConfigPlugInObject.CommandId_GetCPs).PluginForm; });
