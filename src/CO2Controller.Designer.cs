@@ -32,6 +32,8 @@ namespace CalsaTia.E4000
             this.lblCO2IncThrshldNight = new System.Windows.Forms.Label();
             this.nudCO2IncThrshldNight = new System.Windows.Forms.NumericUpDown();
             this.gbCO2Ventilation = new System.Windows.Forms.GroupBox();
+            this.lblCO2FanStPt3 = new System.Windows.Forms.Label();
+            this.cbCO2OnOff3 = new System.Windows.Forms.ComboBox();
             this.lblCO2FanStPt0 = new System.Windows.Forms.Label();
             this.nudCO2Speed0 = new System.Windows.Forms.NumericUpDown();
             this.cbCO2OnOff0 = new System.Windows.Forms.ComboBox();
@@ -41,8 +43,6 @@ namespace CalsaTia.E4000
             this.lblCO2FanStPt2 = new System.Windows.Forms.Label();
             this.nudCO2Speed2 = new System.Windows.Forms.NumericUpDown();
             this.cbCO2OnOff2 = new System.Windows.Forms.ComboBox();
-            this.lblCO2FanStPt3 = new System.Windows.Forms.Label();
-            this.cbCO2OnOff3 = new System.Windows.Forms.ComboBox();
             this.lblCO2Hyst = new System.Windows.Forms.Label();
             this.nudCO2Hyst = new System.Windows.Forms.NumericUpDown();
             this.gbCO2Behaviour = new System.Windows.Forms.GroupBox();
@@ -266,6 +266,8 @@ namespace CalsaTia.E4000
             // 
             // gbCO2Ventilation
             // 
+            this.gbCO2Ventilation.Controls.Add(this.lblCO2FanStPt3);
+            this.gbCO2Ventilation.Controls.Add(this.cbCO2OnOff3);
             this.gbCO2Ventilation.Controls.Add(this.lblCO2FanStPt0);
             this.gbCO2Ventilation.Controls.Add(this.nudCO2Speed0);
             this.gbCO2Ventilation.Controls.Add(this.cbCO2OnOff0);
@@ -275,8 +277,6 @@ namespace CalsaTia.E4000
             this.gbCO2Ventilation.Controls.Add(this.lblCO2FanStPt2);
             this.gbCO2Ventilation.Controls.Add(this.nudCO2Speed2);
             this.gbCO2Ventilation.Controls.Add(this.cbCO2OnOff2);
-            this.gbCO2Ventilation.Controls.Add(this.lblCO2FanStPt3);
-            this.gbCO2Ventilation.Controls.Add(this.cbCO2OnOff3);
             this.gbCO2Ventilation.Controls.Add(this.lblCO2Hyst);
             this.gbCO2Ventilation.Controls.Add(this.nudCO2Hyst);
             this.gbCO2Ventilation.Location = new System.Drawing.Point(12, 252);
@@ -286,20 +286,42 @@ namespace CalsaTia.E4000
             this.gbCO2Ventilation.TabStop = false;
             this.gbCO2Ventilation.Text = "Ventilation Command";
             // 
+            // lblCO2FanStPt3
+            // 
+            this.lblCO2FanStPt3.AutoSize = true;
+            this.lblCO2FanStPt3.Location = new System.Drawing.Point(7, 20);
+            this.lblCO2FanStPt3.Name = "lblCO2FanStPt3";
+            this.lblCO2FanStPt3.Size = new System.Drawing.Size(180, 13);
+            this.lblCO2FanStPt3.TabIndex = 0;
+            this.lblCO2FanStPt3.Text = "If CO2 Concentration < Threshold 1";
+            // 
+            // cbCO2OnOff3
+            // 
+            this.cbCO2OnOff3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbCO2OnOff3.FormattingEnabled = true;
+            this.cbCO2OnOff3.Items.AddRange(new object[] {
+            "Off",
+            "On"});
+            this.cbCO2OnOff3.Location = new System.Drawing.Point(297, 17);
+            this.cbCO2OnOff3.Name = "cbCO2OnOff3";
+            this.cbCO2OnOff3.Size = new System.Drawing.Size(215, 21);
+            this.cbCO2OnOff3.TabIndex = 9;
+            this.cbCO2OnOff3.SelectedIndexChanged += new System.EventHandler(this.cbOnOff3_SelectedIndexChanged);
+            // 
             // lblCO2FanStPt0
             // 
             this.lblCO2FanStPt0.AutoSize = true;
-            this.lblCO2FanStPt0.Location = new System.Drawing.Point(7, 20);
+            this.lblCO2FanStPt0.Location = new System.Drawing.Point(7, 55);
             this.lblCO2FanStPt0.Name = "lblCO2FanStPt0";
-            this.lblCO2FanStPt0.Size = new System.Drawing.Size(180, 13);
+            this.lblCO2FanStPt0.Size = new System.Drawing.Size(259, 13);
             this.lblCO2FanStPt0.TabIndex = 0;
-            this.lblCO2FanStPt0.Text = "If CO2 Concentration < Threshold 1";
+            this.lblCO2FanStPt0.Text = "If Threshold 1 <= CO2 Concentration < Threshold 2";
             // 
             // nudCO2Speed0
             // 
             this.nudCO2Speed0.BackColor = System.Drawing.SystemColors.Window;
             this.nudCO2Speed0.DecimalPlaces = 1;
-            this.nudCO2Speed0.Location = new System.Drawing.Point(297, 18);
+            this.nudCO2Speed0.Location = new System.Drawing.Point(297, 53);
             this.nudCO2Speed0.Minimum = new decimal(new int[] {
             10,
             0,
@@ -308,7 +330,7 @@ namespace CalsaTia.E4000
             this.nudCO2Speed0.Name = "nudCO2Speed0";
             this.nudCO2Speed0.ReadOnly = true;
             this.nudCO2Speed0.Size = new System.Drawing.Size(215, 20);
-            this.nudCO2Speed0.TabIndex = 9;
+            this.nudCO2Speed0.TabIndex = 10;
             this.nudCO2Speed0.Value = new decimal(new int[] {
             10,
             0,
@@ -324,27 +346,27 @@ namespace CalsaTia.E4000
             this.cbCO2OnOff0.Items.AddRange(new object[] {
             "Off",
             "On"});
-            this.cbCO2OnOff0.Location = new System.Drawing.Point(297, 17);
+            this.cbCO2OnOff0.Location = new System.Drawing.Point(297, 52);
             this.cbCO2OnOff0.Name = "cbCO2OnOff0";
             this.cbCO2OnOff0.Size = new System.Drawing.Size(215, 21);
-            this.cbCO2OnOff0.TabIndex = 10;
+            this.cbCO2OnOff0.TabIndex = 11;
             this.cbCO2OnOff0.Visible = false;
             this.cbCO2OnOff0.SelectedIndexChanged += new System.EventHandler(this.cbOnOff0_SelectedIndexChanged);
             // 
             // lblCO2FanStPt1
             // 
             this.lblCO2FanStPt1.AutoSize = true;
-            this.lblCO2FanStPt1.Location = new System.Drawing.Point(7, 55);
+            this.lblCO2FanStPt1.Location = new System.Drawing.Point(7, 90);
             this.lblCO2FanStPt1.Name = "lblCO2FanStPt1";
             this.lblCO2FanStPt1.Size = new System.Drawing.Size(259, 13);
             this.lblCO2FanStPt1.TabIndex = 0;
-            this.lblCO2FanStPt1.Text = "If Threshold 1 <= CO2 Concentration < Threshold 2";
+            this.lblCO2FanStPt1.Text = "If Threshold 2 <= CO2 Concentration < Threshold 3";
             // 
             // nudCO2Speed1
             // 
             this.nudCO2Speed1.BackColor = System.Drawing.SystemColors.Window;
             this.nudCO2Speed1.DecimalPlaces = 1;
-            this.nudCO2Speed1.Location = new System.Drawing.Point(297, 53);
+            this.nudCO2Speed1.Location = new System.Drawing.Point(297, 88);
             this.nudCO2Speed1.Minimum = new decimal(new int[] {
             10,
             0,
@@ -353,7 +375,7 @@ namespace CalsaTia.E4000
             this.nudCO2Speed1.Name = "nudCO2Speed1";
             this.nudCO2Speed1.ReadOnly = true;
             this.nudCO2Speed1.Size = new System.Drawing.Size(215, 20);
-            this.nudCO2Speed1.TabIndex = 11;
+            this.nudCO2Speed1.TabIndex = 12;
             this.nudCO2Speed1.Value = new decimal(new int[] {
             10,
             0,
@@ -369,27 +391,27 @@ namespace CalsaTia.E4000
             this.cbCO2OnOff1.Items.AddRange(new object[] {
             "Off",
             "On"});
-            this.cbCO2OnOff1.Location = new System.Drawing.Point(297, 52);
+            this.cbCO2OnOff1.Location = new System.Drawing.Point(297, 87);
             this.cbCO2OnOff1.Name = "cbCO2OnOff1";
             this.cbCO2OnOff1.Size = new System.Drawing.Size(215, 21);
-            this.cbCO2OnOff1.TabIndex = 12;
+            this.cbCO2OnOff1.TabIndex = 13;
             this.cbCO2OnOff1.Visible = false;
             this.cbCO2OnOff1.SelectedIndexChanged += new System.EventHandler(this.cbOnOff1_SelectedIndexChanged);
             // 
             // lblCO2FanStPt2
             // 
             this.lblCO2FanStPt2.AutoSize = true;
-            this.lblCO2FanStPt2.Location = new System.Drawing.Point(7, 90);
+            this.lblCO2FanStPt2.Location = new System.Drawing.Point(7, 125);
             this.lblCO2FanStPt2.Name = "lblCO2FanStPt2";
-            this.lblCO2FanStPt2.Size = new System.Drawing.Size(259, 13);
+            this.lblCO2FanStPt2.Size = new System.Drawing.Size(185, 13);
             this.lblCO2FanStPt2.TabIndex = 0;
-            this.lblCO2FanStPt2.Text = "If Threshold 2 <= CO2 Concentration < Threshold 3";
+            this.lblCO2FanStPt2.Text = "If CO2 Concentration >= Threshold 3";
             // 
             // nudCO2Speed2
             // 
             this.nudCO2Speed2.BackColor = System.Drawing.SystemColors.Window;
             this.nudCO2Speed2.DecimalPlaces = 1;
-            this.nudCO2Speed2.Location = new System.Drawing.Point(297, 88);
+            this.nudCO2Speed2.Location = new System.Drawing.Point(297, 123);
             this.nudCO2Speed2.Minimum = new decimal(new int[] {
             10,
             0,
@@ -398,7 +420,7 @@ namespace CalsaTia.E4000
             this.nudCO2Speed2.Name = "nudCO2Speed2";
             this.nudCO2Speed2.ReadOnly = true;
             this.nudCO2Speed2.Size = new System.Drawing.Size(215, 20);
-            this.nudCO2Speed2.TabIndex = 13;
+            this.nudCO2Speed2.TabIndex = 14;
             this.nudCO2Speed2.Value = new decimal(new int[] {
             10,
             0,
@@ -414,34 +436,12 @@ namespace CalsaTia.E4000
             this.cbCO2OnOff2.Items.AddRange(new object[] {
             "Off",
             "On"});
-            this.cbCO2OnOff2.Location = new System.Drawing.Point(297, 87);
+            this.cbCO2OnOff2.Location = new System.Drawing.Point(297, 122);
             this.cbCO2OnOff2.Name = "cbCO2OnOff2";
             this.cbCO2OnOff2.Size = new System.Drawing.Size(215, 21);
-            this.cbCO2OnOff2.TabIndex = 14;
+            this.cbCO2OnOff2.TabIndex = 15;
             this.cbCO2OnOff2.Visible = false;
             this.cbCO2OnOff2.SelectedIndexChanged += new System.EventHandler(this.cbOnOff2_SelectedIndexChanged);
-            // 
-            // lblCO2FanStPt3
-            // 
-            this.lblCO2FanStPt3.AutoSize = true;
-            this.lblCO2FanStPt3.Location = new System.Drawing.Point(7, 125);
-            this.lblCO2FanStPt3.Name = "lblCO2FanStPt3";
-            this.lblCO2FanStPt3.Size = new System.Drawing.Size(185, 13);
-            this.lblCO2FanStPt3.TabIndex = 0;
-            this.lblCO2FanStPt3.Text = "If CO2 Concentration >= Threshold 3";
-            // 
-            // cbCO2OnOff3
-            // 
-            this.cbCO2OnOff3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCO2OnOff3.FormattingEnabled = true;
-            this.cbCO2OnOff3.Items.AddRange(new object[] {
-            "Off",
-            "On"});
-            this.cbCO2OnOff3.Location = new System.Drawing.Point(297, 122);
-            this.cbCO2OnOff3.Name = "cbCO2OnOff3";
-            this.cbCO2OnOff3.Size = new System.Drawing.Size(215, 21);
-            this.cbCO2OnOff3.TabIndex = 15;
-            this.cbCO2OnOff3.SelectedIndexChanged += new System.EventHandler(this.cbOnOff3_SelectedIndexChanged);
             // 
             // lblCO2Hyst
             // 
@@ -595,6 +595,8 @@ namespace CalsaTia.E4000
         private System.Windows.Forms.Label lblCO2IncThrshldNight;
         private System.Windows.Forms.NumericUpDown nudCO2IncThrshldNight;
         private System.Windows.Forms.GroupBox gbCO2Ventilation;
+        private System.Windows.Forms.Label lblCO2FanStPt3;
+        private System.Windows.Forms.ComboBox cbCO2OnOff3;
         private System.Windows.Forms.Label lblCO2FanStPt0;
         private System.Windows.Forms.NumericUpDown nudCO2Speed0;
         private System.Windows.Forms.ComboBox cbCO2OnOff0;
@@ -604,8 +606,6 @@ namespace CalsaTia.E4000
         private System.Windows.Forms.Label lblCO2FanStPt2;
         private System.Windows.Forms.NumericUpDown nudCO2Speed2;
         private System.Windows.Forms.ComboBox cbCO2OnOff2;
-        private System.Windows.Forms.Label lblCO2FanStPt3;
-        private System.Windows.Forms.ComboBox cbCO2OnOff3;
         private System.Windows.Forms.Label lblCO2Hyst;
         private System.Windows.Forms.NumericUpDown nudCO2Hyst;
         private System.Windows.Forms.GroupBox gbCO2Behaviour;

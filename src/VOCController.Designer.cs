@@ -32,6 +32,8 @@ namespace CalsaTia.E4000
             this.lblVOCIncThrshldNight = new System.Windows.Forms.Label();
             this.nudVOCIncThrshldNight = new System.Windows.Forms.NumericUpDown();
             this.gbVOCVentilation = new System.Windows.Forms.GroupBox();
+            this.lblVOCFanStPt3 = new System.Windows.Forms.Label();
+            this.cbVOCOnOff3 = new System.Windows.Forms.ComboBox();
             this.lblVOCFanStPt0 = new System.Windows.Forms.Label();
             this.nudVOCSpeed0 = new System.Windows.Forms.NumericUpDown();
             this.cbVOCOnOff0 = new System.Windows.Forms.ComboBox();
@@ -41,8 +43,6 @@ namespace CalsaTia.E4000
             this.lblVOCFanStPt2 = new System.Windows.Forms.Label();
             this.nudVOCSpeed2 = new System.Windows.Forms.NumericUpDown();
             this.cbVOCOnOff2 = new System.Windows.Forms.ComboBox();
-            this.lblVOCFanStPt3 = new System.Windows.Forms.Label();
-            this.cbVOCOnOff3 = new System.Windows.Forms.ComboBox();
             this.lblVOCHyst = new System.Windows.Forms.Label();
             this.nudVOCHyst = new System.Windows.Forms.NumericUpDown();
             this.gbVOCBehaviour = new System.Windows.Forms.GroupBox();
@@ -246,6 +246,8 @@ namespace CalsaTia.E4000
             // 
             // gbVOCVentilation
             // 
+            this.gbVOCVentilation.Controls.Add(this.lblVOCFanStPt3);
+            this.gbVOCVentilation.Controls.Add(this.cbVOCOnOff3);
             this.gbVOCVentilation.Controls.Add(this.lblVOCFanStPt0);
             this.gbVOCVentilation.Controls.Add(this.nudVOCSpeed0);
             this.gbVOCVentilation.Controls.Add(this.cbVOCOnOff0);
@@ -255,8 +257,6 @@ namespace CalsaTia.E4000
             this.gbVOCVentilation.Controls.Add(this.lblVOCFanStPt2);
             this.gbVOCVentilation.Controls.Add(this.nudVOCSpeed2);
             this.gbVOCVentilation.Controls.Add(this.cbVOCOnOff2);
-            this.gbVOCVentilation.Controls.Add(this.lblVOCFanStPt3);
-            this.gbVOCVentilation.Controls.Add(this.cbVOCOnOff3);
             this.gbVOCVentilation.Controls.Add(this.lblVOCHyst);
             this.gbVOCVentilation.Controls.Add(this.nudVOCHyst);
             this.gbVOCVentilation.Location = new System.Drawing.Point(12, 252);
@@ -266,20 +266,42 @@ namespace CalsaTia.E4000
             this.gbVOCVentilation.TabStop = false;
             this.gbVOCVentilation.Text = "Ventilation Command";
             // 
+            // lblVOCFanStPt3
+            // 
+            this.lblVOCFanStPt3.AutoSize = true;
+            this.lblVOCFanStPt3.Location = new System.Drawing.Point(7, 20);
+            this.lblVOCFanStPt3.Name = "lblVOCFanStPt3";
+            this.lblVOCFanStPt3.Size = new System.Drawing.Size(180, 13);
+            this.lblVOCFanStPt3.TabIndex = 0;
+            this.lblVOCFanStPt3.Text = "If VOC Concentration < Threshold 1";
+            // 
+            // cbVOCOnOff3
+            // 
+            this.cbVOCOnOff3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbVOCOnOff3.FormattingEnabled = true;
+            this.cbVOCOnOff3.Items.AddRange(new object[] {
+            "Off",
+            "On"});
+            this.cbVOCOnOff3.Location = new System.Drawing.Point(297, 17);
+            this.cbVOCOnOff3.Name = "cbVOCOnOff3";
+            this.cbVOCOnOff3.Size = new System.Drawing.Size(215, 21);
+            this.cbVOCOnOff3.TabIndex = 9;
+            this.cbVOCOnOff3.SelectedIndexChanged += new System.EventHandler(this.cbOnOff3_SelectedIndexChanged);
+            // 
             // lblVOCFanStPt0
             // 
             this.lblVOCFanStPt0.AutoSize = true;
-            this.lblVOCFanStPt0.Location = new System.Drawing.Point(7, 20);
+            this.lblVOCFanStPt0.Location = new System.Drawing.Point(7, 55);
             this.lblVOCFanStPt0.Name = "lblVOCFanStPt0";
-            this.lblVOCFanStPt0.Size = new System.Drawing.Size(180, 13);
+            this.lblVOCFanStPt0.Size = new System.Drawing.Size(259, 13);
             this.lblVOCFanStPt0.TabIndex = 0;
-            this.lblVOCFanStPt0.Text = "If VOC Concentration < Threshold 1";
+            this.lblVOCFanStPt0.Text = "If Threshold 1 <= VOC Concentration < Threshold 2";
             // 
             // nudVOCSpeed0
             // 
             this.nudVOCSpeed0.BackColor = System.Drawing.SystemColors.Window;
             this.nudVOCSpeed0.DecimalPlaces = 1;
-            this.nudVOCSpeed0.Location = new System.Drawing.Point(297, 18);
+            this.nudVOCSpeed0.Location = new System.Drawing.Point(297, 53);
             this.nudVOCSpeed0.Minimum = new decimal(new int[] {
             10,
             0,
@@ -288,7 +310,7 @@ namespace CalsaTia.E4000
             this.nudVOCSpeed0.Name = "nudVOCSpeed0";
             this.nudVOCSpeed0.ReadOnly = true;
             this.nudVOCSpeed0.Size = new System.Drawing.Size(215, 20);
-            this.nudVOCSpeed0.TabIndex = 9;
+            this.nudVOCSpeed0.TabIndex = 10;
             this.nudVOCSpeed0.Value = new decimal(new int[] {
             10,
             0,
@@ -304,27 +326,27 @@ namespace CalsaTia.E4000
             this.cbVOCOnOff0.Items.AddRange(new object[] {
             "Off",
             "On"});
-            this.cbVOCOnOff0.Location = new System.Drawing.Point(297, 17);
+            this.cbVOCOnOff0.Location = new System.Drawing.Point(297, 52);
             this.cbVOCOnOff0.Name = "cbVOCOnOff0";
             this.cbVOCOnOff0.Size = new System.Drawing.Size(215, 21);
-            this.cbVOCOnOff0.TabIndex = 10;
+            this.cbVOCOnOff0.TabIndex = 11;
             this.cbVOCOnOff0.Visible = false;
             this.cbVOCOnOff0.SelectedIndexChanged += new System.EventHandler(this.cbOnOff0_SelectedIndexChanged);
             // 
             // lblVOCFanStPt1
             // 
             this.lblVOCFanStPt1.AutoSize = true;
-            this.lblVOCFanStPt1.Location = new System.Drawing.Point(7, 55);
+            this.lblVOCFanStPt1.Location = new System.Drawing.Point(7, 90);
             this.lblVOCFanStPt1.Name = "lblVOCFanStPt1";
             this.lblVOCFanStPt1.Size = new System.Drawing.Size(259, 13);
             this.lblVOCFanStPt1.TabIndex = 0;
-            this.lblVOCFanStPt1.Text = "If Threshold 1 <= VOC Concentration < Threshold 2";
+            this.lblVOCFanStPt1.Text = "If Threshold 2 <= VOC Concentration < Threshold 3";
             // 
             // nudVOCSpeed1
             // 
             this.nudVOCSpeed1.BackColor = System.Drawing.SystemColors.Window;
             this.nudVOCSpeed1.DecimalPlaces = 1;
-            this.nudVOCSpeed1.Location = new System.Drawing.Point(297, 53);
+            this.nudVOCSpeed1.Location = new System.Drawing.Point(297, 88);
             this.nudVOCSpeed1.Minimum = new decimal(new int[] {
             10,
             0,
@@ -333,7 +355,7 @@ namespace CalsaTia.E4000
             this.nudVOCSpeed1.Name = "nudVOCSpeed1";
             this.nudVOCSpeed1.ReadOnly = true;
             this.nudVOCSpeed1.Size = new System.Drawing.Size(215, 20);
-            this.nudVOCSpeed1.TabIndex = 11;
+            this.nudVOCSpeed1.TabIndex = 12;
             this.nudVOCSpeed1.Value = new decimal(new int[] {
             10,
             0,
@@ -349,27 +371,27 @@ namespace CalsaTia.E4000
             this.cbVOCOnOff1.Items.AddRange(new object[] {
             "Off",
             "On"});
-            this.cbVOCOnOff1.Location = new System.Drawing.Point(297, 52);
+            this.cbVOCOnOff1.Location = new System.Drawing.Point(297, 87);
             this.cbVOCOnOff1.Name = "cbVOCOnOff1";
             this.cbVOCOnOff1.Size = new System.Drawing.Size(215, 21);
-            this.cbVOCOnOff1.TabIndex = 12;
+            this.cbVOCOnOff1.TabIndex = 13;
             this.cbVOCOnOff1.Visible = false;
             this.cbVOCOnOff1.SelectedIndexChanged += new System.EventHandler(this.cbOnOff1_SelectedIndexChanged);
             // 
             // lblVOCFanStPt2
             // 
             this.lblVOCFanStPt2.AutoSize = true;
-            this.lblVOCFanStPt2.Location = new System.Drawing.Point(7, 90);
+            this.lblVOCFanStPt2.Location = new System.Drawing.Point(7, 125);
             this.lblVOCFanStPt2.Name = "lblVOCFanStPt2";
-            this.lblVOCFanStPt2.Size = new System.Drawing.Size(259, 13);
+            this.lblVOCFanStPt2.Size = new System.Drawing.Size(185, 13);
             this.lblVOCFanStPt2.TabIndex = 0;
-            this.lblVOCFanStPt2.Text = "If Threshold 2 <= VOC Concentration < Threshold 3";
+            this.lblVOCFanStPt2.Text = "If VOC Concentration >= Threshold 3";
             // 
             // nudVOCSpeed2
             // 
             this.nudVOCSpeed2.BackColor = System.Drawing.SystemColors.Window;
             this.nudVOCSpeed2.DecimalPlaces = 1;
-            this.nudVOCSpeed2.Location = new System.Drawing.Point(297, 88);
+            this.nudVOCSpeed2.Location = new System.Drawing.Point(297, 123);
             this.nudVOCSpeed2.Minimum = new decimal(new int[] {
             10,
             0,
@@ -378,7 +400,7 @@ namespace CalsaTia.E4000
             this.nudVOCSpeed2.Name = "nudVOCSpeed2";
             this.nudVOCSpeed2.ReadOnly = true;
             this.nudVOCSpeed2.Size = new System.Drawing.Size(215, 20);
-            this.nudVOCSpeed2.TabIndex = 13;
+            this.nudVOCSpeed2.TabIndex = 14;
             this.nudVOCSpeed2.Value = new decimal(new int[] {
             10,
             0,
@@ -394,34 +416,12 @@ namespace CalsaTia.E4000
             this.cbVOCOnOff2.Items.AddRange(new object[] {
             "Off",
             "On"});
-            this.cbVOCOnOff2.Location = new System.Drawing.Point(297, 87);
+            this.cbVOCOnOff2.Location = new System.Drawing.Point(297, 122);
             this.cbVOCOnOff2.Name = "cbVOCOnOff2";
             this.cbVOCOnOff2.Size = new System.Drawing.Size(215, 21);
-            this.cbVOCOnOff2.TabIndex = 14;
+            this.cbVOCOnOff2.TabIndex = 15;
             this.cbVOCOnOff2.Visible = false;
             this.cbVOCOnOff2.SelectedIndexChanged += new System.EventHandler(this.cbOnOff2_SelectedIndexChanged);
-            // 
-            // lblVOCFanStPt3
-            // 
-            this.lblVOCFanStPt3.AutoSize = true;
-            this.lblVOCFanStPt3.Location = new System.Drawing.Point(7, 125);
-            this.lblVOCFanStPt3.Name = "lblVOCFanStPt3";
-            this.lblVOCFanStPt3.Size = new System.Drawing.Size(185, 13);
-            this.lblVOCFanStPt3.TabIndex = 0;
-            this.lblVOCFanStPt3.Text = "If VOC Concentration >= Threshold 3";
-            // 
-            // cbVOCOnOff3
-            // 
-            this.cbVOCOnOff3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVOCOnOff3.FormattingEnabled = true;
-            this.cbVOCOnOff3.Items.AddRange(new object[] {
-            "Off",
-            "On"});
-            this.cbVOCOnOff3.Location = new System.Drawing.Point(297, 122);
-            this.cbVOCOnOff3.Name = "cbVOCOnOff3";
-            this.cbVOCOnOff3.Size = new System.Drawing.Size(215, 21);
-            this.cbVOCOnOff3.TabIndex = 15;
-            this.cbVOCOnOff3.SelectedIndexChanged += new System.EventHandler(this.cbOnOff3_SelectedIndexChanged);
             // 
             // lblVOCHyst
             // 
@@ -575,6 +575,8 @@ namespace CalsaTia.E4000
         private System.Windows.Forms.Label lblVOCIncThrshldNight;
         private System.Windows.Forms.NumericUpDown nudVOCIncThrshldNight;
         private System.Windows.Forms.GroupBox gbVOCVentilation;
+        private System.Windows.Forms.Label lblVOCFanStPt3;
+        private System.Windows.Forms.ComboBox cbVOCOnOff3;
         private System.Windows.Forms.Label lblVOCFanStPt0;
         private System.Windows.Forms.NumericUpDown nudVOCSpeed0;
         private System.Windows.Forms.ComboBox cbVOCOnOff0;
@@ -584,8 +586,6 @@ namespace CalsaTia.E4000
         private System.Windows.Forms.Label lblVOCFanStPt2;
         private System.Windows.Forms.NumericUpDown nudVOCSpeed2;
         private System.Windows.Forms.ComboBox cbVOCOnOff2;
-        private System.Windows.Forms.Label lblVOCFanStPt3;
-        private System.Windows.Forms.ComboBox cbVOCOnOff3;
         private System.Windows.Forms.Label lblVOCHyst;
         private System.Windows.Forms.NumericUpDown nudVOCHyst;
         private System.Windows.Forms.GroupBox gbVOCBehaviour;

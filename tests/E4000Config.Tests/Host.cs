@@ -95,20 +95,35 @@ namespace E4000Config.Tests
             return (T)found[0];
         }
 
+        /// <summary>A tool strip button or menu item of a main window by name, menus searched through.</summary>
+        public static ToolStripItem Item(Form main, string name)
+        {
+            foreach (Control c in main.Controls)
+            {
+                ToolStrip strip = c as ToolStrip;
+                if (strip == null) continue;
+                ToolStripItem found = Item(strip.Items, name);
+                if (found != null) return found;
+            }
+            throw new ArgumentException("no item " + name);
+        }
+
+        static ToolStripItem Item(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                if (item.Name == name) return item;
+                ToolStripMenuItem menu = item as ToolStripMenuItem;
+                ToolStripItem found = menu == null ? null : Item(menu.DropDownItems, name);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
         /// <summary>Clicks a tool strip button or menu item of the main window by name.</summary>
         public void Click(string itemName)
         {
-            Ui(() =>
-            {
-                foreach (Control c in Form.Controls)
-                {
-                    ToolStrip strip = c as ToolStrip;
-                    if (strip == null) continue;
-                    ToolStripItem[] items = strip.Items.Find(itemName, true);
-                    if (items.Length > 0) { items[0].PerformClick(); return; }
-                }
-                throw new ArgumentException("no item " + itemName);
-            });
+            Ui(() => Item(Form, itemName).PerformClick());
         }
 
         /// <summary>Calls a non-public method of an object (an event handler the designer wires).</summary>
