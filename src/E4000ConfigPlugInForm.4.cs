@@ -590,9 +590,9 @@ namespace CalsaTia.E4000
 
             txtStatus.AppendText(String.Format("MixedVentilation Settings Downloaded") + Environment.NewLine);
 
-            if (nciMaxSendTimePM.Value.ToString() != RadonModule.maxSendTime.ToString())
+            if (nciMaxSendTimeRn.Value.ToString() != RadonModule.maxSendTime.ToString())
             {
-                nciMaxSendTimePM.Value = RadonModule.maxSendTime.ToString();
+                nciMaxSendTimeRn.Value = RadonModule.maxSendTime.ToString();
             }
             if (nciMinSendTimeRn.Value.ToString() != RadonModule.minSendTime.ToString())
             {
