@@ -251,6 +251,8 @@ namespace CalsaTia.E4000
                 InstanceActive = null;
                 isInstance = false;
             }
+            // The event is static: a closed page left subscribed would be reloaded by the next main form.
+            E4000ConfigPlugInForm.LoadAllSettings -= LoadGeneralSettings;
         }
 
         /// <summary>

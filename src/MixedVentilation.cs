@@ -706,6 +706,13 @@ namespace CalsaTia.E4000
                 InstanceActive = null;
                 isInstance = false;
             }
+            // The events are static: a closed window left subscribed would get the next window's changes.
+            General.ChangeRadonVisibility -= ChangeRadonVisibility;
+            General.ChangeParticlesVisibility -= ChangeParticlesVisibility;
+            General.ChangeOzoneVisibility -= ChangeOzoneVisibility;
+            General.ChangeEnOceanVisibility -= ChangeEnOceanVisibility;
+            E4000ConfigPlugInForm.LoadAllSettings -= LoadMixedVentilationSettings;
+            HumCommand.ChangeHumidityType -= ChangeHumCB;
         }
 
         private void cbIncPartCmd_VisibleChanged(object sender, EventArgs e)
