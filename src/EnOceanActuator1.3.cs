@@ -40,6 +40,17 @@ namespace CalsaTia.E4000
 					this.cbEOA1Location.SelectedIndex = 1;
 					break;
 			}
+			// Set before the command type and mode, whose layout stores this flag from the box
+			// (an unselected box would store "YES").
+			switch (EnOceanActuatorModule.useRoomPrescLghtOnOff[nmbrOfEOActuator])
+			{
+				case "NO":
+					this.cbEOA1UsePresSwOffDly.SelectedIndex = 0;
+					break;
+				case "YES":
+					this.cbEOA1UsePresSwOffDly.SelectedIndex = 1;
+					break;
+			}
 			switch (EnOceanActuatorModule.typeOfActCmd[nmbrOfEOActuator])
 			{
 				case "SWITCHING":
@@ -59,15 +70,6 @@ namespace CalsaTia.E4000
 					break;
 				case "OM_AUTOACT_OFF_AUTO":
 					this.cbEOA1OpMode.SelectedIndex = 2;
-					break;
-			}
-			switch (EnOceanActuatorModule.useRoomPrescLghtOnOff[nmbrOfEOActuator])
-			{
-				case "NO":
-					this.cbEOA1UsePresSwOffDly.SelectedIndex = 0;
-					break;
-				case "YES":
-					this.cbEOA1UsePresSwOffDly.SelectedIndex = 1;
 					break;
 			}
 			// Like the scaled boxes, these assignments throw if the stored value is outside the

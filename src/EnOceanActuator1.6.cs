@@ -145,6 +145,22 @@ namespace CalsaTia.E4000
             // The handler runs on both show and hide, reloading the stored lighting settings into
             // the controls each time. A stored string that matches no case leaves the combo's
             // current selection unchanged.
+            // "NO" maps to index 0 and "YES" to index 1; any other stored text keeps the previous
+            // choice. Set first: the command type and mode below lay out and store this flag from
+            // the box, which would store "YES" while the box is still unselected.
+            switch (EnOceanActuatorModule.useRoomPrescLghtOnOff[nmbrOfEOActuator])
+            {
+                case "NO":
+                    {
+                        cbEOA1UsePresSwOffDly.SelectedIndex = 0;
+                        break;
+                    }
+                case "YES":
+                    {
+                        cbEOA1UsePresSwOffDly.SelectedIndex = 1;
+                        break;
+                    }
+            }
             switch (EnOceanActuatorModule.typeOfActCmd[nmbrOfEOActuator])
             {
                 case "SWITCHING":
@@ -173,21 +189,6 @@ namespace CalsaTia.E4000
                 case "OM_AUTOACT_OFF_AUTO":
                     {
                         cbEOA1OpMode.SelectedIndex = 2;
-                        break;
-                    }
-            }
-            // "NO" maps to index 0 and "YES" to index 1; any other stored text keeps the previous
-            // choice.
-            switch (EnOceanActuatorModule.useRoomPrescLghtOnOff[nmbrOfEOActuator])
-            {
-                case "NO":
-                    {
-                        cbEOA1UsePresSwOffDly.SelectedIndex = 0;
-                        break;
-                    }
-                case "YES":
-                    {
-                        cbEOA1UsePresSwOffDly.SelectedIndex = 1;
                         break;
                     }
             }

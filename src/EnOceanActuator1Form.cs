@@ -43,13 +43,13 @@ namespace CalsaTia.E4000
         public EnOceanActuator1(int nmbrOfActuators)
         {
             #region Required Method
+            // Stored before InitializeComponent, whose VisibleChanged handlers already read and
+            // write this actuator's slot, and before the settings load below.
+            nmbrOfEOActuator = nmbrOfActuators;
             //
             // Required for Windows Form Designer support
             //
             InitializeComponent();
-            // Stored before the settings load below, so the actuator count is already set when
-            // that handler runs.
-            nmbrOfEOActuator = nmbrOfActuators;
 
             // The load handler is called directly with a placeholder sender and empty args, after
             // InitializeComponent so the form's controls already exist when the stored actuator
