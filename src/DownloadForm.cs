@@ -137,6 +137,7 @@ namespace CalsaTia.E4000
             //Re-enable buttons on parent form
             Form frmParent = System.Windows.Forms.Application.OpenForms["E4000ConfigPlugInForm"];
             frmParent.Enabled = true;
+            frmNVTStats.Enabled = true;
             this.Close();
         }
     }

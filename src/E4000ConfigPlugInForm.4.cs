@@ -21,8 +21,8 @@ namespace CalsaTia.E4000
             Form myDownloadForm = Application.OpenForms["DownloadForm"];
             // The progress bar is cast directly from the form's control collection. A control
             // named "pbDownload" must exist and must be a ProgressBar. Its Maximum must be at
-            // least 64 when the gateway is set to "YES" (9 module steps, plus 40 sensor steps,
-            // plus 15 actuator steps), because setting ProgressBar.Value above Maximum throws.
+            // least 69 when the gateway is set to "YES" (9 module steps, plus 40 sensor steps,
+            // plus 20 actuator steps), because setting ProgressBar.Value above Maximum throws.
             ProgressBar myProgressBar = (ProgressBar)myDownloadForm.Controls["pbDownload"];
 
             ILcaInterface devIface = (ILcaInterface)e4000Device.Interface;
@@ -1337,7 +1337,7 @@ namespace CalsaTia.E4000
 
                 }
 
-                // This pass adds 2 steps per actuator, taking the bar from 59 to 64. That is the
+                // This pass adds 2 steps per actuator, taking the bar from 59 to 69. That is the
                 // highest value this method sets.
                 for (int i = 0; i < 5; i++)
                 {
@@ -1444,13 +1444,15 @@ namespace CalsaTia.E4000
 
             txtStatus.AppendText(String.Format("EnOceanActuator Settings Downloaded") + Environment.NewLine);
             // The final bar value is logged, so a run can be checked against the expected total: 9
-            // without the gateway and 64 with it.
+            // without the gateway and 69 with it.
             txtStatus.AppendText(String.Format("Progress Bar Value = {0}", myProgressBar.Value) + Environment.NewLine);
             // Element 2 is written as "NO" and then as "YES", without the compare-first check used
             // everywhere else. The device therefore always sees this element change, and it always
             // ends at "YES" on a download that is not stopped.
             nciYesNoNodeObject.SetElement(2, "NO");
             nciYesNoNodeObject.SetElement(2, "YES");
+            // DownloadForm's timer finishes only from above 68; without the gateway the bar is at 9.
+            myProgressBar.Value = 69;
 
             return;
 

@@ -80,8 +80,9 @@ namespace CalsaTia.E4000
                 do { }
                 while (!autoThread.IsAlive);
                 // Disabled to stop a second concurrent download from being launched while this one
-                // is running.
-                tsmiDownloadSettings.Enabled = false;
+                // is running; only the result window's Close enables it again, and that window
+                // exists only with the gateway.
+                if (NodeObject.enOceanGtwy == "YES") tsmiDownloadSettings.Enabled = false;
                
             }
 
