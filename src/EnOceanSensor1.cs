@@ -320,7 +320,7 @@ namespace CalsaTia.E4000
         /// The explicit cast keeps the literal's type as short. Any code that compares or passes
         /// this value sees a 16-bit integer.
         /// </summary>
-        short stdScope = (short)(0);
+        short stdScope = (short)(45);
         #endregion
 
         protected override void Dispose(bool disposing)

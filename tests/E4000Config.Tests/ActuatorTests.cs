@@ -10,27 +10,8 @@ namespace E4000Config.Tests
     /// <summary>
     /// Job 17: the five EnOcean actuator windows, each editing its own slot of EnOceanActuatorModule.
     /// </summary>
-    public class ActuatorTests : IDisposable
+    public class ActuatorTests
     {
-        public ActuatorTests() { DropEventSubscribers(); }
-
-        public void Dispose() { DropEventSubscribers(); }
-
-        /// <summary>
-        /// As a new process: no subscribers left on the plug-in's static events by the windows of
-        /// earlier tests (what main's Host now does itself; redundant once merged).
-        /// </summary>
-        static void DropEventSubscribers()
-        {
-            foreach (Type type in typeof(E4000ConfigPlugInForm).Assembly.GetTypes())
-            {
-                foreach (FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public))
-                {
-                    if (typeof(Delegate).IsAssignableFrom(field.FieldType) && !field.IsLiteral && !field.IsInitOnly) field.SetValue(null, null);
-                }
-            }
-        }
-
         /// <summary>Replaces the first "from" after the header of actuator object "slot" in the db text.</summary>
         static string Slot(string db, int slot, string from, string to)
         {
@@ -57,22 +38,6 @@ namespace E4000Config.Tests
         static Form Actuator(int number)
         {
             return Host.Window(typeof(EnOceanActuator1), "EnOcean Actuator " + number);
-        }
-
-        /// <summary>
-        /// Runs Tools > Download Settings after its Yes, on the UI thread, then enables the main
-        /// window again as the download window does at its end (a disabled MDI parent keeps its
-        /// windows from closing at the end of the test).
-        /// </summary>
-        static void Download(Host host)
-        {
-            Host.Ui(() =>
-            {
-                typeof(E4000ConfigPlugInForm).GetField("_stopDownload", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(host.Form, false);
-                host.Form.StartDownload();
-                host.Form.SendSettings();
-                host.Form.Enabled = true;
-            });
         }
 
         [Fact]
@@ -212,7 +177,7 @@ namespace E4000Config.Tests
                     Host.Control<ComboBox>(Actuator(3), "cbEOA1LghtStatOnOffScn4").SelectedIndex = 1;
                     Host.Control<ComboBox>(Actuator(3), "cbEOA1UsePresSwOffDly").SelectedIndex = 1;
                 });
-                Download(host);
+                host.Download();
                 string slot2 = Block(host.DbText, 2);
                 Assert.Contains("cp SCPTstep = 20\n", slot2);
                 Assert.Contains("cp UCPTdimTime = 3\n", slot2);
@@ -235,7 +200,7 @@ namespace E4000Config.Tests
             {
                 string before = host.DbText;
                 Host.Ui(() => Host.Control<ComboBox>(Actuator(4), "cbEOAct1Func").SelectedIndex = 1);
-                Download(host);
+                host.Download();
                 string slot3 = Block(host.DbText, 3);
                 Assert.Contains("cp UCPTactFunction = AF_LIGHT\n", slot3);
                 Assert.Contains("nv nviEO1_2_4 type=SNVT_switch ", slot3);
@@ -263,7 +228,7 @@ namespace E4000Config.Tests
             {
                 string before = host.DbText;
                 Host.Ui(() => Host.Call(host.Form, "tsmiEng_Click", null, EventArgs.Empty));
-                Download(host);
+                host.Download();
                 for (int slot = 0; slot < 5; slot++)
                 {
                     Func<string, string> properties = db => string.Join("\n", Block(db, slot).Split('\n').Where(l => l.Trim().StartsWith("cp ")));

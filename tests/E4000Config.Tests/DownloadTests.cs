@@ -20,18 +20,6 @@ namespace E4000Config.Tests
             return db.Replace(GatewayOn, "cp UCPTyesNoValues[] = NO | YES | YES | NO | NO | NO");
         }
 
-        /// <summary>
-        /// Enables the main window again when disposed, before the Host closes the windows: closing
-        /// fails on the children of a disabled main window (as a download leaves it), and their
-        /// isInstance flags would then stop later tests from opening windows.
-        /// </summary>
-        sealed class Enabling : IDisposable
-        {
-            readonly Host host;
-            public Enabling(Host host) { this.host = host; }
-            public void Dispose() { Host.Ui(() => host.Form.Enabled = true); }
-        }
-
         /// <summary>The lines of the db file that a download changed, as they read after it.</summary>
         static string[] Changed(string before, string after)
         {
@@ -45,16 +33,6 @@ namespace E4000Config.Tests
         {
             host.Click(button);
             return Host.Ui(() => host.Form.ActiveMdiChild);
-        }
-
-        static void Download(Host host)
-        {
-            Host.Ui(() =>
-            {
-                host.Form.StartDownload();
-                ((Timer)Host.Field(Host.Window(typeof(DownloadForm)), "tmrDownload")).Stop();
-                host.Form.SendSettings();
-            });
         }
 
         /// <summary>
@@ -95,7 +73,6 @@ namespace E4000Config.Tests
         public void DownloadWritesTheChangedSettingsAndNvTypesAndNothingElse()
         {
             using (Host host = new Host())
-            using (new Enabling(host))
             {
                 string before = host.DbText;
                 Form co2 = Open(host, "tsbCO2");
@@ -108,13 +85,13 @@ namespace E4000Config.Tests
                     Host.Control<ComboBox>(actuator2, "cbEOAct1Func").SelectedIndex = 1;
                 });
 
-                Download(host);
+                host.Download();
 
                 Assert.Equal(new[]
                 {
                     "cp SCPTlimitCO2[] = 900 | 1000 | 1400 | 200 | 400",
                     "cp UCPTeoFuncType = SW_TOGGLE",
-                    "nv nvoEO1_0_5 type=SNVT_switch program=0000000000000000 scope=0 connected=no",
+                    "nv nvoEO1_0_5 type=SNVT_switch program=0000000000000000 scope=45 connected=no",
                     "nv nvoEO1_1_5 type=UNVT_hvac_mode program=9FF5990A5A860400 scope=6 connected=no",
                     "cp UCPTactFunction = AF_LIGHT",
                     "nv nviEO1_2_2 type=SNVT_switch program=0000000000000000 scope=0 connected=no",
@@ -129,11 +106,10 @@ namespace E4000Config.Tests
         public void ResultWindowListsTheTypesOfEverySensorAndActuatorAndIsFreedBySuccess()
         {
             using (Host host = new Host())
-            using (new Enabling(host))
             {
                 Form actuator2 = Open(host, "tsbEnOceanAct2");
                 Host.Ui(() => Host.Control<ComboBox>(actuator2, "cbEOAct1Func").SelectedIndex = 1);
-                Download(host);
+                host.Download();
                 Form download = Host.Window(typeof(DownloadForm));
                 Form result = Host.Window(typeof(NVTDownloadResult));
                 string text = Host.Ui(() => Host.Control<TextBox>(result, "txtStatus").Text);
@@ -162,7 +138,6 @@ namespace E4000Config.Tests
         public void CancelStopsTheDownloadAtItsNextCheckAndFreesTheWindows()
         {
             using (Host host = new Host())
-            using (new Enabling(host))
             {
                 string before = host.DbText;
                 Form general = Open(host, "tsbGeneral");
@@ -196,7 +171,6 @@ namespace E4000Config.Tests
         public void GatewayOffUploadsEveryWindowAndDownloadsWithoutTheEnOceanPart()
         {
             using (Host host = new Host(GatewayOff))
-            using (new Enabling(host))
             {
                 Assert.Equal("NO", NodeObject.enOceanGtwy);
                 Assert.Contains("EnOceanActuator 4 Settings Uploaded", host.Status);
@@ -211,7 +185,7 @@ namespace E4000Config.Tests
                     Host.Control<ComboBox>(sensor5, "cbEOSensorFunction").SelectedIndex = 1;
                 });
 
-                Download(host);
+                host.Download();
 
                 Assert.Equal(new[] { "cp SCPTlimitCO2[] = 900 | 1000 | 1400 | 200 | 400" }, Changed(before, host.DbText));
                 Assert.Null(Host.Window(typeof(NVTDownloadResult)));

@@ -28,22 +28,6 @@ namespace E4000Config.Tests
             throw new Exception("no cp " + cp + " after " + section);
         }
 
-        /// <summary>Runs a download synchronously on the UI thread, as Tools > Download Settings does after Yes.</summary>
-        static void Download(Host host)
-        {
-            Host.Ui(() =>
-            {
-                typeof(E4000ConfigPlugInForm).GetField("_stopDownload", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(host.Form, false);
-                host.Form.StartDownload();
-                host.Form.SendSettings();
-                // What the download window does when its bar is full (less its message box), so
-                // that the windows can be closed again.
-                host.Form.Enabled = true;
-                ((Form)Host.Field(DownloadForm.InstanceActive, "frmNVTStats")).Enabled = true;
-                DownloadForm.InstanceActive.Close();
-            });
-        }
-
         static Form Open(Host host, string button, Type window)
         {
             host.Click(button);
@@ -97,7 +81,7 @@ namespace E4000Config.Tests
                 Assert.Equal(45m, NodeObject.switchOffTime);
                 Assert.Equal(-1.5m, HVACModule.tempOffset);
 
-                Download(host);
+                host.Download();
                 string db = host.DbText;
                 Assert.Equal("BEDROOM", Cp(db, "object NodeObject", "UCPTroomType"));
                 Assert.Equal("TWO_LEVEL_REPEATER", Cp(db, "object NodeObject", "UCPTeoRepeater"));
@@ -266,7 +250,7 @@ namespace E4000Config.Tests
                 Assert.Equal("FAN_COIL_UNIT", HVACModule.coolType);
                 Assert.Equal(8m, HVACModule.sndCmdOnChgCC);
 
-                Download(host);
+                host.Download();
                 string db = host.DbText;
                 Assert.Equal("ON_OFF", Cp(db, "nv nvoHeatPrimary", "UCPTregType"));
                 Assert.Equal("P0_4_C_MIN", Cp(db, "nv nvoHeatPrimary", "UCPThystRedC"));
@@ -345,7 +329,7 @@ namespace E4000Config.Tests
                 Assert.Equal("NO", HVACModule.useHeatRecBp);
                 Assert.Equal(7m, HVACModule.comfZone);
 
-                Download(host);
+                host.Download();
                 string db = host.DbText;
                 Assert.Equal("22.5", Cp(db, "object hvacModule", "UCPTtempSetpoint"));
                 Assert.Equal("1.5 | 5.0 | 2.0 | 6", Cp(db, "nv nviSetpoint", "SCPTtempOffset"));
@@ -384,7 +368,7 @@ namespace E4000Config.Tests
                 Assert.Equal(0.8m, HVACModule.minDeltaTempDP);
                 Assert.Equal(300m, VOCModule.maxSendTime);
 
-                Download(host);
+                host.Download();
                 string db = host.DbText;
                 Assert.Equal("600", Cp(db, "object hvacModule", "SCPTmaxSendTime"));
                 Assert.Equal("0.5", Cp(db, "nv nvoHVACTemp", "SCPTminDeltaTemp"));
@@ -431,7 +415,7 @@ namespace E4000Config.Tests
                 Assert.Equal("SENSOR_4", MixeVent.incRadonEOSens);
                 Assert.Equal("SENSOR_10", MixeVent.incParticleEOSens);
 
-                Download(host);
+                host.Download();
                 string db = host.DbText;
                 Assert.Equal("SWITCHING", Cp(db, "nv nvoMixFanCmd", "UCPTtelegramType"));
                 Assert.Equal("30", Cp(db, "nv nvoMixFanCmd", "UCPTthrshldExcd"));

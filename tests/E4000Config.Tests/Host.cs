@@ -138,10 +138,28 @@ namespace E4000Config.Tests
             return target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
         }
 
+        /// <summary>
+        /// Tools > Download Settings after its Yes, on the UI thread: the progress window opens
+        /// (its timer held, so that no message box waits for an answer) and the settings are sent.
+        /// </summary>
+        public void Download()
+        {
+            Ui(() =>
+            {
+                typeof(E4000ConfigPlugInForm).GetField("_stopDownload", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Form, false);
+                Form.StartDownload();
+                ((System.Windows.Forms.Timer)Field(Window(typeof(DownloadForm)), "tmrDownload")).Stop();
+                Form.SendSettings();
+            });
+        }
+
         public void Dispose()
         {
             Ui(() =>
             {
+                // A download leaves the main window disabled, and the children of a disabled
+                // window don't close.
+                if (Form != null) Form.Enabled = true;
                 for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
                 {
                     Form f = Application.OpenForms[i];

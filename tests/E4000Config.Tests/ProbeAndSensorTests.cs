@@ -11,7 +11,7 @@ namespace E4000Config.Tests
     /// <summary>
     /// Jobs 12-14 (radon, particle and ozone probe windows) and 16 (EnOcean sensor windows 1-10).
     /// </summary>
-    public class ProbeAndSensorTests : IDisposable
+    public class ProbeAndSensorTests
     {
         /// <summary>Switches on the three probes in the node object (UCPTyesNoValues elements 3-5).</summary>
         static string ProbesOn(string db)
@@ -46,48 +46,10 @@ namespace E4000Config.Tests
             return m.Groups[1].Value.Trim();
         }
 
-        /// <summary>
-        /// Each test runs as a fresh process would: without the static event subscriptions of the
-        /// windows of other tests (as main's Host.cs does since 8110694).
-        /// </summary>
-        public ProbeAndSensorTests()
-        {
-            DropSubscriptions();
-        }
-
-        public void Dispose()
-        {
-            DropSubscriptions();
-        }
-
-        static void DropSubscriptions()
-        {
-            foreach (Type type in typeof(E4000ConfigPlugInForm).Assembly.GetTypes())
-            {
-                foreach (FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public))
-                {
-                    if (typeof(Delegate).IsAssignableFrom(field.FieldType) && !field.IsLiteral && !field.IsInitOnly) field.SetValue(null, null);
-                }
-            }
-        }
 
         static T Ctl<T>(Form f, string name) where T : Control
         {
             return Host.Control<T>(f, name);
-        }
-
-        /// <summary>Runs a download as Tools > Download Settings does after "Yes", on the UI thread.</summary>
-        static void Download(Host host)
-        {
-            Host.Ui(() =>
-            {
-                typeof(E4000ConfigPlugInForm).GetField("_stopDownload", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(host.Form, false);
-                host.Form.StartDownload();
-                host.Form.SendSettings();
-                // The download form's last timer tick enables the main window again; without it
-                // closing the windows at the end of the test would not reach their FormClosing.
-                host.Form.Enabled = true;
-            });
         }
 
         [Fact]
@@ -114,7 +76,7 @@ namespace E4000Config.Tests
                 Assert.Equal("DUAL_DUCT", RadonModule.vavSystemType);
                 Assert.Equal("YES", RadonModule.useCanadianWell);
 
-                Download(host);
+                host.Download();
                 string db = host.DbText;
                 Assert.Equal("VALUE", NvCp(db, "nvoRadonFanCmd", "UCPTtypeOfCommand"));
                 Assert.Equal("201", NvCp(db, "nvoRadonFanCmd", "UCPTlimitRadiation"));
@@ -134,7 +96,7 @@ namespace E4000Config.Tests
             using (Host host = new Host())
             {
                 RadonModule.maxSendTime = 1800m;
-                Download(host);
+                host.Download();
                 Assert.Contains("cp SCPTmaxSendTime = 1800", Block(host.DbText, "radonModule"));
                 Assert.Contains("cp SCPTmaxSendTime = 900", Block(host.DbText, "pmModule"));
             }
@@ -238,7 +200,7 @@ namespace E4000Config.Tests
                 Assert.Equal(new[] { "SW_ON_OFF", "TEMP_SENSOR", "TEMP_SENSOR", "SW_WINDOW_HANDLE" }, EnOceanSensorModule.eoSensorFunc.Take(4));
                 Assert.Equal(new[] { "ZERO_TO_P40", "ZERO_TO_P40", "M10_TO_P30", "ZERO_TO_P40" }, EnOceanSensorModule.tempSensType.Take(4));
 
-                Download(host);
+                host.Download();
                 string slot = Block(host.DbText, "enOceanSensor1[2]");
                 Assert.Contains("cp UCPTeoFuncType = TEMP_SENSOR", slot);
                 Assert.Contains("cp UCPTtempSensType = M10_TO_P30", slot);
