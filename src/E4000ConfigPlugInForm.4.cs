@@ -13,6 +13,8 @@ namespace CalsaTia.E4000
         /// </summary>
         private void DownloadCPs(ILcaAppDevice e4000Device)
         {
+            // Runs on the download thread: the log lines are written on the window's own thread.
+            StatusLog txtStatus = new StatusLog(this.txtStatus);
 
             // The download form is looked up by its Name among the open forms. If no form named
             // "DownloadForm" is open, this returns null and the next line throws a
@@ -722,7 +724,7 @@ namespace CalsaTia.E4000
                 // are used as they already are.
                 if (GetEOSensorSNVTypes != null)
                 {
-                    GetEOSensorSNVTypes(this, new EventArgs());
+                    Invoke(GetEOSensorSNVTypes, this, new EventArgs());
                 }
 
                 // Each of the 10 sensors advances the progress bar twice in this loop, once
@@ -1104,7 +1106,7 @@ namespace CalsaTia.E4000
                 // they are and no message appears.
                 if (GetEOActuatorSNVTypes != null)
                 {
-                    GetEOActuatorSNVTypes(this, new EventArgs());
+                    Invoke(GetEOActuatorSNVTypes, this, new EventArgs());
                     txtStatus.AppendText(String.Format("EO Actuator NV Types Retrieved") + Environment.NewLine);
                 }
 
@@ -1456,6 +1458,24 @@ namespace CalsaTia.E4000
 
             return;
 
+        }
+
+        /// <summary>
+        /// Appends to a text box on the thread that owns it.
+        /// </summary>
+        class StatusLog
+        {
+            readonly TextBox box;
+
+            public StatusLog(TextBox box)
+            {
+                this.box = box;
+            }
+
+            public void AppendText(string text)
+            {
+                box.Invoke((MethodInvoker)delegate { box.AppendText(text); });
+            }
         }
     }
 }

@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
 using CalsaTia.E4000;
 using Xunit;
 
@@ -108,8 +110,19 @@ namespace E4000Config.Tests
             using (Host host = new Host())
             {
                 Form actuator2 = Open(host, "tsbEnOceanAct2");
-                Host.Ui(() => Host.Control<ComboBox>(actuator2, "cbEOAct1Func").SelectedIndex = 1);
-                host.Download();
+                Host.Ui(() =>
+                {
+                    Host.Control<ComboBox>(actuator2, "cbEOAct1Func").SelectedIndex = 1;
+                    host.Form.StartDownload();
+                    ((Timer)Host.Field(Host.Window(typeof(DownloadForm)), "tmrDownload")).Stop();
+                    // As the menu does: the settings go out on their own thread while this one
+                    // serves the windows.
+                    Thread sending = new Thread(host.Form.SendSettings);
+                    sending.Start();
+                    DateTime end = DateTime.Now.AddSeconds(60);
+                    while (sending.IsAlive && DateTime.Now < end) Application.DoEvents();
+                    Assert.False(sending.IsAlive);
+                });
                 Form download = Host.Window(typeof(DownloadForm));
                 Form result = Host.Window(typeof(NVTDownloadResult));
                 string text = Host.Ui(() => Host.Control<TextBox>(result, "txtStatus").Text);
