@@ -38,7 +38,7 @@ namespace E4000Config.Tests
                         Assert.DoesNotContain(null, roomType.Items.Cast<object>());
                     });
                 }
-                Host.Ui(() => Assert.NotEqual(Item(host, "tsmiLang").Text, "Langue"));
+                Host.Ui(() => Assert.Equal("Language", Item(host, "tsmiLang").Text));
             }
         }
 
