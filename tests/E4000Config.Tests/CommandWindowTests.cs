@@ -11,30 +11,6 @@ namespace E4000Config.Tests
     /// </summary>
     public class CommandWindowTests
     {
-        /// <summary>The text of configuration property <paramref name="cp"/> that first follows the db line starting with <paramref name="section"/>.</summary>
-        static string Cp(string db, string section, string cp)
-        {
-            string[] lines = db.Replace("\r", "").Split('\n');
-            int i = Array.FindIndex(lines, l => l.Trim().StartsWith(section + " ") || l.Trim() == section);
-            Assert.True(i >= 0, "no section " + section);
-            for (i++; i < lines.Length; i++)
-            {
-                string t = lines[i].Trim();
-                if (t.StartsWith("object ")) break;
-                if (t.StartsWith("cp " + cp + " = ") || t.StartsWith("cp " + cp + "[] = ")) return t.Substring(t.IndexOf(" = ") + 3);
-            }
-            throw new Exception("no cp " + cp + " after " + section);
-        }
-
-        static Form Open(Host host, string button, Type window)
-        {
-            host.Click(button);
-            Form f = Host.Window(window);
-            Assert.NotNull(f);
-            Assert.Same(f, Host.Ui(() => host.Form.ActiveMdiChild));
-            return f;
-        }
-
         static ComboBox Combo(Form f, string name) { return Host.Control<ComboBox>(f, name); }
 
         static NumericUpDown Nud(Form f, string name) { return Host.Control<NumericUpDown>(f, name); }
@@ -46,7 +22,7 @@ namespace E4000Config.Tests
         {
             using (Host host = new Host())
             {
-                Form c = Open(host, "tsbCO2", typeof(CO2Controller));
+                Form c = Host.Open(host, "tsbCO2", typeof(CO2Controller));
                 Host.Ui(() =>
                 {
                     // Device: switching command, thresholds 800/1000/1400, +200 eco, +400 night.
@@ -80,10 +56,10 @@ namespace E4000Config.Tests
 
                 host.Download();
                 string db = host.DbText;
-                Assert.Equal("800 | 1100 | 1400 | 200 | 500", Cp(db, "nv nvoCO2FanCmd", "SCPTlimitCO2"));
-                Assert.Equal("40.0 1 | 75.0 1 | 100.0 1 | 0,0 1", Cp(db, "nv nvoCO2FanCmd", "UCPTFanStPt"));
-                Assert.Equal("10", Cp(db, "nv nvoCO2FanCmd", "UCPTcmdOnChg"));
-                Assert.Equal("VALUE", Cp(db, "nv nvoCO2FanCmd", "UCPTtypeOfCommand"));
+                Assert.Equal("800 | 1100 | 1400 | 200 | 500", Host.Cp(db, "nv nvoCO2FanCmd", "SCPTlimitCO2"));
+                Assert.Equal("40.0 1 | 75.0 1 | 100.0 1 | 0,0 1", Host.Cp(db, "nv nvoCO2FanCmd", "UCPTFanStPt"));
+                Assert.Equal("10", Host.Cp(db, "nv nvoCO2FanCmd", "UCPTcmdOnChg"));
+                Assert.Equal("VALUE", Host.Cp(db, "nv nvoCO2FanCmd", "UCPTtypeOfCommand"));
             }
         }
 
@@ -94,7 +70,7 @@ namespace E4000Config.Tests
         {
             using (Host host = new Host())
             {
-                Form v = Open(host, "tsbVOC", typeof(VOCController));
+                Form v = Host.Open(host, "tsbVOC", typeof(VOCController));
                 Host.Ui(() =>
                 {
                     // Device: switching command, thresholds 0.30/0.50/1.00 ppm, 5 % hysteresis.
@@ -119,11 +95,11 @@ namespace E4000Config.Tests
 
                 host.Download();
                 string db = host.DbText;
-                Assert.Equal("0.30 | 0.60 | 1.00 | 0.15 | 0.20", Cp(db, "nv nvoVOCFanCmd", "UCPTlimitVOC"));
-                Assert.Equal("8", Cp(db, "nv nvoVOCFanCmd", "UCPThystPrcnt"));
-                Assert.Equal("10", Cp(db, "nv nvoVOCFanCmd", "UCPTthrshldExcd"));
-                Assert.Equal("40.0 1 | 70.0 1 | 100.0 0 | 0,0 0", Cp(db, "nv nvoVOCFanCmd", "UCPTFanStPt"));
-                Assert.Equal("SWITCHING", Cp(db, "nv nvoVOCFanCmd", "UCPTtypeOfCommand"));
+                Assert.Equal("0.30 | 0.60 | 1.00 | 0.15 | 0.20", Host.Cp(db, "nv nvoVOCFanCmd", "UCPTlimitVOC"));
+                Assert.Equal("8", Host.Cp(db, "nv nvoVOCFanCmd", "UCPThystPrcnt"));
+                Assert.Equal("10", Host.Cp(db, "nv nvoVOCFanCmd", "UCPTthrshldExcd"));
+                Assert.Equal("40.0 1 | 70.0 1 | 100.0 0 | 0,0 0", Host.Cp(db, "nv nvoVOCFanCmd", "UCPTFanStPt"));
+                Assert.Equal("SWITCHING", Host.Cp(db, "nv nvoVOCFanCmd", "UCPTtypeOfCommand"));
             }
         }
 
@@ -134,7 +110,7 @@ namespace E4000Config.Tests
         {
             using (Host host = new Host())
             {
-                Form h = Open(host, "tsbHumidity", typeof(HumCommand));
+                Form h = Host.Open(host, "tsbHumidity", typeof(HumCommand));
                 Host.Ui(() =>
                 {
                     // Device: switching command, moist 60 / very moist 70 / very very moist 80 %.
@@ -166,14 +142,14 @@ namespace E4000Config.Tests
 
                 host.Download();
                 string db = host.DbText;
-                Assert.Equal("TWO_BYTES", Cp(db, "nv nvoHumFanCmd", "UCPTdpSize"));
-                Assert.Equal("ONE_BYTE", Cp(db, "object humModule", "UCPTdpSize"));
-                Assert.Equal("YES", Cp(db, "nv nviOutdoorHum", "UCPTcomfMgmt"));
-                Assert.Equal("ABSOLUTE", Cp(db, "nv nviOutdoorHum", "UCPThumType"));
-                Assert.Equal("20.0 | 60.0 | 30.0 | 70.0 | 65.0 | 85.0 | 75.0", Cp(db, "nv nvoHumFanCmd", "SCPThumSetpt"));
-                Assert.Equal("5.0 | 3.0", Cp(db, "nv nvoHumFanCmd", "UCPThystPrcnt"));
-                Assert.Equal("40.0 1 | 60.0 1 | 30.0 1 | 20.0 1 | 80.0 1 | 50.0 1 | 0,0 0 | 100.0 1", Cp(db, "nv nvoHumFanCmd", "UCPTFanStPt"));
-                Assert.Equal("10 | 1", Cp(db, "nv nvoHumFanCmd", "UCPTthrshldExcd"));
+                Assert.Equal("TWO_BYTES", Host.Cp(db, "nv nvoHumFanCmd", "UCPTdpSize"));
+                Assert.Equal("ONE_BYTE", Host.Cp(db, "object humModule", "UCPTdpSize"));
+                Assert.Equal("YES", Host.Cp(db, "nv nviOutdoorHum", "UCPTcomfMgmt"));
+                Assert.Equal("ABSOLUTE", Host.Cp(db, "nv nviOutdoorHum", "UCPThumType"));
+                Assert.Equal("20.0 | 60.0 | 30.0 | 70.0 | 65.0 | 85.0 | 75.0", Host.Cp(db, "nv nvoHumFanCmd", "SCPThumSetpt"));
+                Assert.Equal("5.0 | 3.0", Host.Cp(db, "nv nvoHumFanCmd", "UCPThystPrcnt"));
+                Assert.Equal("40.0 1 | 60.0 1 | 30.0 1 | 20.0 1 | 80.0 1 | 50.0 1 | 0,0 0 | 100.0 1", Host.Cp(db, "nv nvoHumFanCmd", "UCPTFanStPt"));
+                Assert.Equal("10 | 1", Host.Cp(db, "nv nvoHumFanCmd", "UCPTthrshldExcd"));
             }
         }
 
@@ -182,8 +158,8 @@ namespace E4000Config.Tests
         {
             using (Host host = new Host())
             {
-                Form mv = Open(host, "tsbMixedVent", typeof(MixedVentilation));
-                Form h = Open(host, "tsbHumidity", typeof(HumCommand));
+                Form mv = Host.Open(host, "tsbMixedVent", typeof(MixedVentilation));
+                Form h = Host.Open(host, "tsbHumidity", typeof(HumCommand));
                 Host.Ui(() =>
                 {
                     // Device: switching humidity command, so the yes/no choice shows.

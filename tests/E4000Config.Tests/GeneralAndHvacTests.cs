@@ -13,30 +13,6 @@ namespace E4000Config.Tests
     /// </summary>
     public class GeneralAndHvacTests
     {
-        /// <summary>The text of configuration property <paramref name="cp"/> that first follows the db line starting with <paramref name="section"/>.</summary>
-        static string Cp(string db, string section, string cp)
-        {
-            string[] lines = db.Replace("\r", "").Split('\n');
-            int i = Array.FindIndex(lines, l => l.Trim().StartsWith(section + " ") || l.Trim() == section);
-            Assert.True(i >= 0, "no section " + section);
-            for (i++; i < lines.Length; i++)
-            {
-                string t = lines[i].Trim();
-                if (t.StartsWith("object ")) break;
-                if (t.StartsWith("cp " + cp + " = ") || t.StartsWith("cp " + cp + "[] = ")) return t.Substring(t.IndexOf(" = ") + 3);
-            }
-            throw new Exception("no cp " + cp + " after " + section);
-        }
-
-        static Form Open(Host host, string button, Type window)
-        {
-            host.Click(button);
-            Form f = Host.Window(window);
-            Assert.NotNull(f);
-            Assert.Same(f, Host.Ui(() => host.Form.ActiveMdiChild));
-            return f;
-        }
-
         static ComboBox Combo(Form f, string name) { return Host.Control<ComboBox>(f, name); }
 
         static NumericUpDown Nud(Form f, string name) { return Host.Control<NumericUpDown>(f, name); }
@@ -53,7 +29,7 @@ namespace E4000Config.Tests
         {
             using (Host host = new Host())
             {
-                Form g = Open(host, "tsbGeneral", typeof(General));
+                Form g = Host.Open(host, "tsbGeneral", typeof(General));
                 Host.Ui(() =>
                 {
                     // Device values: gateway YES, room OTHER, 0.5 s long key press, no repeater.
@@ -83,13 +59,13 @@ namespace E4000Config.Tests
 
                 host.Download();
                 string db = host.DbText;
-                Assert.Equal("BEDROOM", Cp(db, "object NodeObject", "UCPTroomType"));
-                Assert.Equal("TWO_LEVEL_REPEATER", Cp(db, "object NodeObject", "UCPTeoRepeater"));
-                Assert.Equal("ERASE_ALL_ENOCEAN_LINKS", Cp(db, "object NodeObject", "UCPTeraseLinks"));
-                Assert.Equal("0.8", Cp(db, "object NodeObject", "UCPTlongKeyPress"));
-                Assert.Equal("YES | NO | YES | NO | NO | NO", Cp(db, "object NodeObject", "UCPTyesNoValues"));
-                Assert.Equal("45", Cp(db, "nv nviOccSensor", "UCPTswitchOffDly"));
-                Assert.Equal("-1.5", Cp(db, "nv nvoHVACTemp", "SCPTtempOffset"));
+                Assert.Equal("BEDROOM", Host.Cp(db, "object NodeObject", "UCPTroomType"));
+                Assert.Equal("TWO_LEVEL_REPEATER", Host.Cp(db, "object NodeObject", "UCPTeoRepeater"));
+                Assert.Equal("ERASE_ALL_ENOCEAN_LINKS", Host.Cp(db, "object NodeObject", "UCPTeraseLinks"));
+                Assert.Equal("0.8", Host.Cp(db, "object NodeObject", "UCPTlongKeyPress"));
+                Assert.Equal("YES | NO | YES | NO | NO | NO", Host.Cp(db, "object NodeObject", "UCPTyesNoValues"));
+                Assert.Equal("45", Host.Cp(db, "nv nviOccSensor", "UCPTswitchOffDly"));
+                Assert.Equal("-1.5", Host.Cp(db, "nv nvoHVACTemp", "SCPTtempOffset"));
             }
         }
 
@@ -105,7 +81,7 @@ namespace E4000Config.Tests
         {
             using (Host host = new Host())
             {
-                Form g = Open(host, "tsbGeneral", typeof(General));
+                Form g = Host.Open(host, "tsbGeneral", typeof(General));
                 Form mv = Host.Window(typeof(MixedVentilation));
                 Host.Ui(() =>
                 {
@@ -136,7 +112,7 @@ namespace E4000Config.Tests
         {
             using (Host host = new Host(db => db.Replace("UCPTyesNoValues[] = YES | YES | YES | NO | NO | NO", "UCPTyesNoValues[] = NO | NO | YES | YES | YES | YES")))
             {
-                Form g = Open(host, "tsbGeneral", typeof(General));
+                Form g = Host.Open(host, "tsbGeneral", typeof(General));
                 Form mv = Host.Window(typeof(MixedVentilation));
                 Host.Ui(() =>
                 {
@@ -159,7 +135,7 @@ namespace E4000Config.Tests
         {
             using (Host host = new Host())
             {
-                Form g = Open(host, "tsbGeneral", typeof(General));
+                Form g = Host.Open(host, "tsbGeneral", typeof(General));
                 Form mv = Host.Window(typeof(MixedVentilation));
                 Host.Ui(() =>
                 {
@@ -202,7 +178,7 @@ namespace E4000Config.Tests
             {
                 using (Host host = new Host())
                 {
-                    Form g = Open(host, "tsbGeneral", typeof(General));
+                    Form g = Host.Open(host, "tsbGeneral", typeof(General));
                     Form mv = Host.Window(typeof(MixedVentilation));
                     Host.Ui(() =>
                     {
@@ -224,7 +200,7 @@ namespace E4000Config.Tests
         {
             using (Host host = new Host())
             {
-                Form h = Open(host, "tsbHVACCmd", typeof(HVACModuleForm));
+                Form h = Host.Open(host, "tsbHVACCmd", typeof(HVACModuleForm));
                 Host.Ui(() =>
                 {
                     // Device: PID heating (system and on-change rows shown), on/off cooling.
@@ -252,12 +228,12 @@ namespace E4000Config.Tests
 
                 host.Download();
                 string db = host.DbText;
-                Assert.Equal("ON_OFF", Cp(db, "nv nvoHeatPrimary", "UCPTregType"));
-                Assert.Equal("P0_4_C_MIN", Cp(db, "nv nvoHeatPrimary", "UCPThystRedC"));
-                Assert.Equal("1.5 | 0.5", Cp(db, "object hvacModule", "SCPTtemperatureHysteresis"));
-                Assert.Equal("SELF_ADAPTATIVE_PID", Cp(db, "nv nvoCoolPrimary", "UCPTregType"));
-                Assert.Equal("FAN_COIL_UNIT", Cp(db, "nv nvoCoolPrimary", "UCPTcoolType"));
-                Assert.Equal("8", Cp(db, "nv nvoCoolPrimary", "UCPTtimeMinutes"));
+                Assert.Equal("ON_OFF", Host.Cp(db, "nv nvoHeatPrimary", "UCPTregType"));
+                Assert.Equal("P0_4_C_MIN", Host.Cp(db, "nv nvoHeatPrimary", "UCPThystRedC"));
+                Assert.Equal("1.5 | 0.5", Host.Cp(db, "object hvacModule", "SCPTtemperatureHysteresis"));
+                Assert.Equal("SELF_ADAPTATIVE_PID", Host.Cp(db, "nv nvoCoolPrimary", "UCPTregType"));
+                Assert.Equal("FAN_COIL_UNIT", Host.Cp(db, "nv nvoCoolPrimary", "UCPTcoolType"));
+                Assert.Equal("8", Host.Cp(db, "nv nvoCoolPrimary", "UCPTtimeMinutes"));
             }
         }
 
@@ -273,7 +249,7 @@ namespace E4000Config.Tests
                 .Replace("UCPThystRedC = NONE", "UCPThystRedC = P0_3_C_MIN");
             using (Host host = new Host(edit))
             {
-                Form h = Open(host, "tsbHVACCmd", typeof(HVACModuleForm));
+                Form h = Host.Open(host, "tsbHVACCmd", typeof(HVACModuleForm));
                 Host.Ui(() =>
                 {
                     // The enum value picks the item that names the stored setting.
@@ -301,7 +277,7 @@ namespace E4000Config.Tests
         {
             using (Host host = new Host())
             {
-                Form s = Open(host, "tsbHVACSetpoints", typeof(HVACSetpoints));
+                Form s = Host.Open(host, "tsbHVACSetpoints", typeof(HVACSetpoints));
                 int coolTop = 0;
                 Host.Ui(() =>
                 {
@@ -331,11 +307,11 @@ namespace E4000Config.Tests
 
                 host.Download();
                 string db = host.DbText;
-                Assert.Equal("22.5", Cp(db, "object hvacModule", "UCPTtempSetpoint"));
-                Assert.Equal("1.5 | 5.0 | 2.0 | 6", Cp(db, "nv nviSetpoint", "SCPTtempOffset"));
-                Assert.Equal("P0_5_C", Cp(db, "nv nvoCoolPrimary", "UCPTstopCooling"));
-                Assert.Equal("FELT", Cp(db, "nv nvoHVACTemp", "UCPTtempType"));
-                Assert.Equal("NO", Cp(db, "nv nvoHeatRecovBP", "UCPTyesNoValues"));
+                Assert.Equal("22.5", Host.Cp(db, "object hvacModule", "UCPTtempSetpoint"));
+                Assert.Equal("1.5 | 5.0 | 2.0 | 6", Host.Cp(db, "nv nviSetpoint", "SCPTtempOffset"));
+                Assert.Equal("P0_5_C", Host.Cp(db, "nv nvoCoolPrimary", "UCPTstopCooling"));
+                Assert.Equal("FELT", Host.Cp(db, "nv nvoHVACTemp", "UCPTtempType"));
+                Assert.Equal("NO", Host.Cp(db, "nv nvoHeatRecovBP", "UCPTyesNoValues"));
             }
         }
 
@@ -346,7 +322,7 @@ namespace E4000Config.Tests
         {
             using (Host host = new Host())
             {
-                Form m = Open(host, "tsbMeasuredValues", typeof(MeasuredValues));
+                Form m = Host.Open(host, "tsbMeasuredValues", typeof(MeasuredValues));
                 Host.Ui(() =>
                 {
                     Assert.Equal(900m, Nud(m, "nudTempCyclically").Value);
@@ -370,12 +346,12 @@ namespace E4000Config.Tests
 
                 host.Download();
                 string db = host.DbText;
-                Assert.Equal("600", Cp(db, "object hvacModule", "SCPTmaxSendTime"));
-                Assert.Equal("0.5", Cp(db, "nv nvoHVACTemp", "SCPTminDeltaTemp"));
-                Assert.Equal("100", Cp(db, "nv nvoCO2ppm", "SCPTminDeltaCO2"));
-                Assert.Equal("1200", Cp(db, "object humModule", "SCPTmaxSendTime"));
-                Assert.Equal("0.8", Cp(db, "nv nvoIndoorDewPt", "SCPTminDeltaTemp"));
-                Assert.Equal("300", Cp(db, "object vocModule", "SCPTmaxSendTime"));
+                Assert.Equal("600", Host.Cp(db, "object hvacModule", "SCPTmaxSendTime"));
+                Assert.Equal("0.5", Host.Cp(db, "nv nvoHVACTemp", "SCPTminDeltaTemp"));
+                Assert.Equal("100", Host.Cp(db, "nv nvoCO2ppm", "SCPTminDeltaCO2"));
+                Assert.Equal("1200", Host.Cp(db, "object humModule", "SCPTmaxSendTime"));
+                Assert.Equal("0.8", Host.Cp(db, "nv nvoIndoorDewPt", "SCPTminDeltaTemp"));
+                Assert.Equal("300", Host.Cp(db, "object vocModule", "SCPTmaxSendTime"));
             }
         }
 
@@ -386,7 +362,7 @@ namespace E4000Config.Tests
         {
             using (Host host = new Host())
             {
-                Form mv = Open(host, "tsbMixedVent", typeof(MixedVentilation));
+                Form mv = Host.Open(host, "tsbMixedVent", typeof(MixedVentilation));
                 Host.Ui(() =>
                 {
                     // Device: percentage command, so the on-change row shows, not the switching one.
@@ -417,11 +393,11 @@ namespace E4000Config.Tests
 
                 host.Download();
                 string db = host.DbText;
-                Assert.Equal("SWITCHING", Cp(db, "nv nvoMixFanCmd", "UCPTtelegramType"));
-                Assert.Equal("30", Cp(db, "nv nvoMixFanCmd", "UCPTthrshldExcd"));
-                Assert.Equal("YES | NO | NO | NO | NO", Cp(db, "nv nvoMixFanCmd", "UCPTyesNoValues"));
-                Assert.Equal("NO", Cp(db, "nv nvoMixFanCmd", "UCPThumCommand"));
-                Assert.Equal("SENSOR_4 | SENSOR_10", Cp(db, "object mixedVentilation", "UCPTincEOSensors"));
+                Assert.Equal("SWITCHING", Host.Cp(db, "nv nvoMixFanCmd", "UCPTtelegramType"));
+                Assert.Equal("30", Host.Cp(db, "nv nvoMixFanCmd", "UCPTthrshldExcd"));
+                Assert.Equal("YES | NO | NO | NO | NO", Host.Cp(db, "nv nvoMixFanCmd", "UCPTyesNoValues"));
+                Assert.Equal("NO", Host.Cp(db, "nv nvoMixFanCmd", "UCPThumCommand"));
+                Assert.Equal("SENSOR_4 | SENSOR_10", Host.Cp(db, "object mixedVentilation", "UCPTincEOSensors"));
             }
         }
     }

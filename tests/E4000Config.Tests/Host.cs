@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using CalsaTia.E4000;
 using Echelon.LNS.Interop;
 using Echelon.LNS.Plugin;
+using Xunit;
 
 namespace E4000Config.Tests
 {
@@ -124,6 +125,30 @@ namespace E4000Config.Tests
         public void Click(string itemName)
         {
             Ui(() => Item(Form, itemName).PerformClick());
+        }
+
+        /// <summary>The text of configuration property <paramref name="cp"/> that first follows the db line starting with <paramref name="section"/>.</summary>
+        public static string Cp(string db, string section, string cp)
+        {
+            string[] lines = db.Replace("\r", "").Split('\n');
+            int i = Array.FindIndex(lines, l => l.Trim().StartsWith(section + " ") || l.Trim() == section);
+            Assert.True(i >= 0, "no section " + section);
+            for (i++; i < lines.Length; i++)
+            {
+                string t = lines[i].Trim();
+                if (t.StartsWith("object ")) break;
+                if (t.StartsWith("cp " + cp + " = ") || t.StartsWith("cp " + cp + "[] = ")) return t.Substring(t.IndexOf(" = ") + 3);
+            }
+            throw new Exception("no cp " + cp + " after " + section);
+        }
+
+        public static Form Open(Host host, string button, Type window)
+        {
+            host.Click(button);
+            Form f = Host.Window(window);
+            Assert.NotNull(f);
+            Assert.Same(f, Host.Ui(() => host.Form.ActiveMdiChild));
+            return f;
         }
 
         /// <summary>Calls a non-public method of an object (an event handler the designer wires).</summary>
