@@ -528,7 +528,7 @@ namespace CalsaTia.E4000
                                 case EnumClassIds.kClassDevice:
                                     // The form is disabled before the download starts; this method
                                     // never enables it again.
-                                    this.Enabled = false;
+                                    Invoke((MethodInvoker)delegate { this.Enabled = false; });
                                     DownloadCPs((ILcaAppDevice)action.LcaObject);
                                     break;
                             }

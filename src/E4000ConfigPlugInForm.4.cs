@@ -13,19 +13,19 @@ namespace CalsaTia.E4000
         /// </summary>
         private void DownloadCPs(ILcaAppDevice e4000Device)
         {
-            // Runs on the download thread: the log lines are written on the window's own thread.
+            // Runs on the download thread: the log lines and the bar are set on the window's own thread.
             StatusLog txtStatus = new StatusLog(this.txtStatus);
 
             // The download form is looked up by its Name among the open forms. If no form named
             // "DownloadForm" is open, this returns null and the next line throws a
             // NullReferenceException, so the caller must show that form before calling this
             // method.
-            Form myDownloadForm = Application.OpenForms["DownloadForm"];
+            Form myDownloadForm = (Form)Invoke((Func<Form>)(() => Application.OpenForms["DownloadForm"]));
             // The progress bar is cast directly from the form's control collection. A control
             // named "pbDownload" must exist and must be a ProgressBar. Its Maximum must be at
             // least 69 when the gateway is set to "YES" (9 module steps, plus 40 sensor steps,
             // plus 20 actuator steps), because setting ProgressBar.Value above Maximum throws.
-            ProgressBar myProgressBar = (ProgressBar)myDownloadForm.Controls["pbDownload"];
+            StepBar myProgressBar = new StepBar((ProgressBar)myDownloadForm.Controls["pbDownload"]);
 
             ILcaInterface devIface = (ILcaInterface)e4000Device.Interface;
             // The arrays are sized to match the loops below: 10 sensor objects and 5 actuator
@@ -1458,6 +1458,25 @@ namespace CalsaTia.E4000
 
             return;
 
+        }
+
+        /// <summary>
+        /// The download window's progress bar, set and read on the thread that owns it.
+        /// </summary>
+        class StepBar
+        {
+            readonly ProgressBar bar;
+
+            public StepBar(ProgressBar bar)
+            {
+                this.bar = bar;
+            }
+
+            public int Value
+            {
+                get { return (int)bar.Invoke((Func<int>)(() => bar.Value)); }
+                set { bar.Invoke((MethodInvoker)delegate { bar.Value = value; }); }
+            }
         }
 
         /// <summary>

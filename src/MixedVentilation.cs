@@ -1083,8 +1083,8 @@ namespace CalsaTia.E4000
         #endregion
 
         /// <summary>
-        /// This combo can store only "NO" or "YES_WITHOUT_BAN". Once a user selects here, any
-        /// priority variant stored earlier is replaced.
+        /// This combo can store only "NO" or "YES_WITHOUT_BAN". A priority variant stored earlier
+        /// shows here as "Yes" and is kept until a user selects "No".
         /// </summary>
         private void cbIncYNRHCmd_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -1094,7 +1094,7 @@ namespace CalsaTia.E4000
                     MixeVent.humCommand = "NO";
                     break;
                 case 1:
-                    MixeVent.humCommand = "YES_WITHOUT_BAN";
+                    if (!MixeVent.humCommand.StartsWith("BAN_")) MixeVent.humCommand = "YES_WITHOUT_BAN";
                     break;
                 default:
                     MixeVent.humCommand ="YES_WITHOUT_BAN";
@@ -1104,8 +1104,8 @@ namespace CalsaTia.E4000
         }
 
         /// <summary>
-        /// When the Yes/No combo appears, any priority variant maps to "Yes". If the index changes,
-        /// its handler rewrites humCommand to "YES_WITHOUT_BAN". When the combo is hidden, the
+        /// When the Yes/No combo appears, any priority variant maps to "Yes" and stays stored in
+        /// humCommand. When the combo is hidden, the
         /// five-choice combo is re-synchronised from humCommand.
         /// </summary>
         private void cbIncYNRHCmd_VisibleChanged(object sender, EventArgs e)

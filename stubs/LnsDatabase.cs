@@ -437,7 +437,7 @@ namespace Echelon.LNS.Interop
 
         /// <summary>
         /// The text of the property; for an array the element texts joined by " | ". Any value
-        /// assigned is stored as its text.
+        /// assigned is stored as its text, its numbers in the form of the stored ones (Formatted).
         /// </summary>
         public object Value
         {
@@ -461,12 +461,13 @@ namespace Echelon.LNS.Interop
 
         public void SetElement(int index, object value)
         {
-            elements[index] = Convert.ToString(value);
+            elements[index] = Formatted(Convert.ToString(value), elements[index]);
             Save();
         }
 
         private void SetText(string text)
         {
+            string[] stored = elements.ToArray();
             elements.Clear();
             if (isArray)
             {
@@ -479,6 +480,37 @@ namespace Echelon.LNS.Interop
             {
                 elements.Add(text);
             }
+            for (int i = 0; i < stored.Length && i < elements.Count; i++)
+            {
+                elements[i] = Formatted(elements[i], stored[i]);
+            }
+        }
+
+        /// <summary>
+        /// The host hands a value back in the format of its type, whatever text was written: a
+        /// written number gets at least the decimals of the number stored at its place, word by
+        /// word ("10 1" over "75.0 1" reads back "10.0 1").
+        /// </summary>
+        private static string Formatted(string written, string stored)
+        {
+            string[] words = written.Split(' '), old = stored.Split(' ');
+            for (int i = 0; i < words.Length && i < old.Length; i++)
+            {
+                decimal number, was;
+                if (Decimal.TryParse(words[i], NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out number) &&
+                    Decimal.TryParse(old[i], NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out was))
+                {
+                    int decimals = Math.Max(Decimals(old[i]), Decimals(words[i]));
+                    words[i] = number.ToString("F" + decimals, CultureInfo.InvariantCulture);
+                }
+            }
+            return String.Join(" ", words);
+        }
+
+        private static int Decimals(string number)
+        {
+            int point = number.IndexOf('.');
+            return point < 0 ? 0 : number.Length - point - 1;
         }
 
         private void Save()
