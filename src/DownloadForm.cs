@@ -122,10 +122,13 @@ namespace CalsaTia.E4000
         {
             if (pbDownload.Value > 68)
             {
+                // Held while the message is open, so that the finish does not run under it.
+                tmrDownload.Stop();
                 MessageBox.Show(dlNonStopped,
                                 dlCaption,
                                 MessageBoxButtons.OK,
                                 MessageBoxIcon.Stop);
+                tmrDownload.Start();
                 return;
             }
             OnRaiseStopDownloadEvent();

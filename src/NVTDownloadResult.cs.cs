@@ -261,12 +261,14 @@ namespace CalsaTia.E4000
         {
             Type t = typeof(PrintPreviewDialog);
             // PrintPreviewDialog exposes no public handle to its toolbar or print button, so its
-            // private fields are read by reflection; if a framework build renames them, GetField
-            // returns null and the cast below throws.
+            // private fields are read by reflection; where a framework build has no such fields
+            // (Mono's), the dialog keeps its own toolbar and print button.
             FieldInfo tsInfo = t.GetField("toolStrip1",
                                 BindingFlags.NonPublic | BindingFlags.Instance);
             FieldInfo prnButton = t.GetField("printToolStripButton",
                                 BindingFlags.NonPublic | BindingFlags.Instance);
+            txtStatus = textToPrint;
+            if (tsInfo == null || prnButton == null) return;
 
             ToolStrip ts = (ToolStrip)tsInfo.GetValue(this);
             ToolStripButton tsButton = (ToolStripButton)prnButton.GetValue(this);

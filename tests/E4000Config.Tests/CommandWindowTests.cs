@@ -63,6 +63,29 @@ namespace E4000Config.Tests
             }
         }
 
+        [Fact]
+        public void FanSpeedAtItsMinimumLoadsAgainAfterADownload()
+        {
+            string db;
+            using (Host host = new Host())
+            {
+                Form c = Host.Open(host, "tsbCO2", typeof(CO2Controller));
+                Host.Ui(() =>
+                {
+                    Combo(c, "cbCO2TelegramType").SelectedIndex = 1;
+                    Nud(c, "nudCO2Speed0").Value = Nud(c, "nudCO2Speed0").Minimum;
+                });
+                host.Download();
+                db = host.DbText;
+            }
+            Assert.StartsWith("10.0 1 | ", Host.Cp(db, "nv nvoCO2FanCmd", "UCPTFanStPt"));
+            using (Host host = new Host(_ => db))
+            {
+                Form c = Host.Open(host, "tsbCO2", typeof(CO2Controller));
+                Assert.Equal("10.0", Host.Ui(() => Nud(c, "nudCO2Speed0").Text));
+            }
+        }
+
         // ---- Job 10: VOC command ----
 
         [Fact]

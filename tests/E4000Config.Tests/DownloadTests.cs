@@ -181,6 +181,79 @@ namespace E4000Config.Tests
         }
 
         [Fact]
+        public void CancelPastTheStopPointHoldsTheFinishUntilItsMessageIsAnswered()
+        {
+            using (Host host = new Host(GatewayOff))
+            {
+                host.Download();
+                Form download = Host.Window(typeof(DownloadForm));
+                Timer timer = (Timer)Host.Field(download, "tmrDownload");
+                bool tickingUnderMessage = true;
+                Host.Ui(() =>
+                {
+                    timer.Start();
+                    Timer answer = new Timer { Interval = 50 };
+                    answer.Tick += (s, e) =>
+                    {
+                        Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Assembly == typeof(Form).Assembly);
+                        if (box == null) return;
+                        answer.Stop();
+                        tickingUnderMessage = timer.Enabled;
+                        box.Close();
+                    };
+                    answer.Start();
+                    Host.Control<Button>(download, "btnCancel").PerformClick();
+                    answer.Dispose();
+                });
+                Assert.False(tickingUnderMessage);
+                Assert.True(Host.Ui(() => timer.Enabled));
+                Assert.Equal(1, TickToTheEnd(download));
+                Assert.Null(Host.Window(typeof(DownloadForm)));
+                Assert.True(Host.Ui(() => host.Form.Enabled));
+            }
+        }
+
+        [Fact]
+        public void PrintPreviewsTheResultText()
+        {
+            using (Host host = new Host())
+            {
+                host.Download();
+                Assert.Equal(1, TickToTheEnd(Host.Window(typeof(DownloadForm))));
+                Form result = Host.Window(typeof(NVTDownloadResult));
+                int pages = 0;
+                object document = null;
+                Host.Ui(() =>
+                {
+                    Timer look = new Timer { Interval = 100 };
+                    int ticks = 0;
+                    look.Tick += (s, e) =>
+                    {
+                        PrintPreviewDialog preview = Application.OpenForms.OfType<PrintPreviewDialog>().FirstOrDefault();
+                        Array shown = preview == null ? null : (Array)Host.Field(preview.PrintPreviewControl, "page_infos");
+                        if (shown == null && ++ticks > 100)
+                        {
+                            // No preview after 10 s (no printer: a message box): close what is open.
+                            look.Stop();
+                            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is PrintPreviewDialog || f.GetType().Assembly == typeof(Form).Assembly).ToArray()) f.Close();
+                        }
+                        if (shown == null) return;
+                        look.Stop();
+                        pages = shown.Length;
+                        document = preview.Document;
+                        preview.Close();
+                    };
+                    look.Start();
+                    Host.Control<Button>(result, "btnPrint").PerformClick();
+                    look.Dispose();
+                });
+                Assert.True(pages >= 1);
+                Assert.Same(Host.Field(result, "pdNVTStats"), document);
+                Assert.True(Host.Ui(() => result.Visible));
+            }
+        }
+
+        [Fact]
         public void GatewayOffUploadsEveryWindowAndDownloadsWithoutTheEnOceanPart()
         {
             using (Host host = new Host(GatewayOff))

@@ -308,7 +308,7 @@ namespace E4000Config.Tests
                 host.Download();
                 string db = host.DbText;
                 Assert.Equal("22.5", Host.Cp(db, "object hvacModule", "UCPTtempSetpoint"));
-                Assert.Equal("1.5 | 5.0 | 2.0 | 6", Host.Cp(db, "nv nviSetpoint", "SCPTtempOffset"));
+                Assert.Equal("1.5 | 5.0 | 2.0 | 6.0", Host.Cp(db, "nv nviSetpoint", "SCPTtempOffset"));
                 Assert.Equal("P0_5_C", Host.Cp(db, "nv nvoCoolPrimary", "UCPTstopCooling"));
                 Assert.Equal("FELT", Host.Cp(db, "nv nvoHVACTemp", "UCPTtempType"));
                 Assert.Equal("NO", Host.Cp(db, "nv nvoHeatRecovBP", "UCPTyesNoValues"));
@@ -398,6 +398,28 @@ namespace E4000Config.Tests
                 Assert.Equal("YES | NO | NO | NO | NO", Host.Cp(db, "nv nvoMixFanCmd", "UCPTyesNoValues"));
                 Assert.Equal("NO", Host.Cp(db, "nv nvoMixFanCmd", "UCPThumCommand"));
                 Assert.Equal("SENSOR_4 | SENSOR_10", Host.Cp(db, "object mixedVentilation", "UCPTincEOSensors"));
+            }
+        }
+
+        [Fact]
+        public void StoredRhPriorityIsShownInEitherChoiceAndKeptByADownload()
+        {
+            using (Host host = new Host(db => db.Replace("UCPThumCommand = YES_WITHOUT_BAN", "UCPThumCommand = BAN_OTHERS_IF_MOISTEN")))
+            {
+                Form mv = Host.Open(host, "tsbMixedVent", typeof(MixedVentilation));
+                Form h = Host.Open(host, "tsbHumidity", typeof(HumCommand));
+                Host.Ui(() =>
+                {
+                    // Switching humidity command: the yes/no choice shows the priority as Yes.
+                    Assert.Equal(1, Combo(mv, "cbIncYNRHCmd").SelectedIndex);
+                    Combo(h, "cbHumTelegramType").SelectedIndex = 1;
+                    Assert.Equal(3, Combo(mv, "cbInclRHCmd").SelectedIndex);
+                    Combo(h, "cbHumTelegramType").SelectedIndex = 0;
+                });
+                Assert.Equal("BAN_OTHERS_IF_MOISTEN", MixeVent.humCommand);
+
+                host.Download();
+                Assert.Equal("BAN_OTHERS_IF_MOISTEN", Host.Cp(host.DbText, "nv nvoMixFanCmd", "UCPThumCommand"));
             }
         }
     }

@@ -24,6 +24,7 @@ namespace E4000Config.Tests
             {
                 string[] languages = { "tsmiFr", "tsmiEs", "tsmiDe", "tsmiIt", "tsmiCH", "tsmiEng" };
                 string[] fileMenu = { "Fichier", null, null, null, null, "File" };
+                string[] roomTypeLabel = { "Type de pièce (pour l'interprétation de la présence)", null, null, null, "房间类型（用于人员存在判断）", "Room Type (for presence interpretation)" };
                 for (int i = 0; i < languages.Length; i++)
                 {
                     host.Click(languages[i]);
@@ -32,7 +33,7 @@ namespace E4000Config.Tests
                         Assert.Equal(new[] { languages[i] }, languages.Where(l => Item(host, l).Checked).ToArray());
                         if (fileMenu[i] != null) Assert.Equal(fileMenu[i], Item(host, "tsmiFile").Text);
                         Form general = Host.Window(typeof(General));
-                        Assert.Equal("Room Type (for presence interpretation)", Host.Control<Label>(general, "lblRoomType").Text);
+                        if (roomTypeLabel[i] != null) Assert.Equal(roomTypeLabel[i], Host.Control<Label>(general, "lblRoomType").Text);
                         ComboBox roomType = Host.Control<ComboBox>(general, "cbRoomType");
                         Assert.True(roomType.Items.Count > 1);
                         Assert.DoesNotContain(null, roomType.Items.Cast<object>());
