@@ -1105,8 +1105,8 @@ namespace CalsaTia.E4000
 
         /// <summary>
         /// When the Yes/No combo appears, any priority variant maps to "Yes" and stays stored in
-        /// humCommand. When the combo is hidden, the
-        /// five-choice combo is re-synchronised from humCommand.
+        /// humCommand. When the combo is hidden, the five-choice combo is re-synchronised from
+        /// humCommand.
         /// </summary>
         private void cbIncYNRHCmd_VisibleChanged(object sender, EventArgs e)
         {
