@@ -191,6 +191,10 @@ namespace E4000Config.Tests
                     if (!(f is E4000ConfigPlugInForm)) { f.Close(); f.Dispose(); }
                 }
                 if (Form != null) { Form.Close(); Form.Dispose(); }
+                // libgdiplus is not thread-safe: the fonts of the closed windows are finalized
+                // now, while this thread waits, and not during the next test's window work.
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
             });
             File.Delete(Db);
         }
