@@ -178,10 +178,30 @@ namespace E4000Config.Tests
             });
         }
 
+        /// <summary>The fonts of the windows the tests closed (see KeepFonts).</summary>
+        static readonly System.Collections.Generic.List<System.Drawing.Font> fonts = new System.Collections.Generic.List<System.Drawing.Font>();
+
+        /// <summary>
+        /// Keeps the fonts of the open windows alive for good, on the UI thread. Mono's libgdiplus
+        /// corrupts its heap when the finalizer thread deletes a closed window's font, which the
+        /// plug-in itself never does (its windows stay open until the program ends).
+        /// </summary>
+        public static void KeepFonts()
+        {
+            foreach (Form f in Application.OpenForms) KeepFonts(f);
+        }
+
+        static void KeepFonts(Control c)
+        {
+            fonts.Add(c.Font);
+            foreach (Control child in c.Controls) KeepFonts(child);
+        }
+
         public void Dispose()
         {
             Ui(() =>
             {
+                KeepFonts();
                 // A download leaves the main window disabled, and the children of a disabled
                 // window don't close.
                 if (Form != null) Form.Enabled = true;
@@ -191,10 +211,6 @@ namespace E4000Config.Tests
                     if (!(f is E4000ConfigPlugInForm)) { f.Close(); f.Dispose(); }
                 }
                 if (Form != null) { Form.Close(); Form.Dispose(); }
-                // libgdiplus is not thread-safe: the fonts of the closed windows are finalized
-                // now, while this thread waits, and not during the next test's window work.
-                GC.Collect();
-                GC.WaitForPendingFinalizers();
             });
             File.Delete(Db);
         }

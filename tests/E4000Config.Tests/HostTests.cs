@@ -20,6 +20,7 @@ namespace E4000Config.Tests
                         timer.Stop();
                         Form main = Application.OpenForms["E4000ConfigPlugInForm"];
                         status = main.Controls["txtStatus"].Text;
+                        Host.KeepFonts();
                         main.Close();
                     };
                     timer.Start();
