@@ -38,9 +38,10 @@ namespace E4000Config.Tests
         }
 
         /// <summary>
-        /// Runs an action on the UI thread and closes every message box it shows; returns how many.
+        /// Runs an action on the UI thread and closes every message box it shows, after calling
+        /// whileShown if given; returns how many.
         /// </summary>
-        static int ClosingMessages(Action action)
+        static int ClosingMessages(Action action, Action whileShown = null)
         {
             int shown = 0;
             Host.Ui(() =>
@@ -50,7 +51,7 @@ namespace E4000Config.Tests
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
                     {
-                        if (f.GetType().Assembly == typeof(Form).Assembly) { shown++; f.Close(); }
+                        if (f.GetType().Assembly == typeof(Form).Assembly) { shown++; whileShown?.Invoke(); f.Close(); }
                     }
                 };
                 t.Start();
@@ -189,22 +190,9 @@ namespace E4000Config.Tests
                 Form download = Host.Window(typeof(DownloadForm));
                 Timer timer = (Timer)Host.Field(download, "tmrDownload");
                 bool tickingUnderMessage = true;
-                Host.Ui(() =>
-                {
-                    timer.Start();
-                    Timer answer = new Timer { Interval = 50 };
-                    answer.Tick += (s, e) =>
-                    {
-                        Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Assembly == typeof(Form).Assembly);
-                        if (box == null) return;
-                        answer.Stop();
-                        tickingUnderMessage = timer.Enabled;
-                        box.Close();
-                    };
-                    answer.Start();
-                    Host.Control<Button>(download, "btnCancel").PerformClick();
-                    answer.Dispose();
-                });
+                Host.Ui(() => timer.Start());
+                Assert.Equal(1, ClosingMessages(() => Host.Control<Button>(download, "btnCancel").PerformClick(),
+                    () => tickingUnderMessage = timer.Enabled));
                 Assert.False(tickingUnderMessage);
                 Assert.True(Host.Ui(() => timer.Enabled));
                 Assert.Equal(1, TickToTheEnd(download));
