@@ -74,11 +74,11 @@ namespace CalsaTia.E4000
                 //Calling the function to send settings over the bus
                 Thread autoThread = new Thread(new ThreadStart(SendSettings));
                 autoThread.Start();
-                // Busy-waits until the worker thread reports alive, so the menu item is disabled
+                // Busy-waits until the worker thread has started, so the menu item is disabled
                 // only once the send has actually begun; this blocks the UI thread for that short
                 // interval.
                 do { }
-                while (!autoThread.IsAlive);
+                while ((autoThread.ThreadState & ThreadState.Unstarted) != 0);
                 // Disabled to stop a second concurrent download from being launched while this one
                 // is running; only the result window's Close enables it again, and that window
                 // exists only with the gateway.
