@@ -2447,8 +2447,8 @@ namespace CalsaTia.E4000
                                             .TypeName) + Environment.NewLine);
 
                                     EnOceanActuatorModule.nviEO1_1_TypeSpec[nmbrOfEOActuator].ProgramId =
-                                        programIDUsrStr;
-                                    EnOceanActuatorModule.nviEO1_1_TypeSpec[nmbrOfEOActuator].Scope = usrScope;
+                                        programIDStdStr;
+                                    EnOceanActuatorModule.nviEO1_1_TypeSpec[nmbrOfEOActuator].Scope = stdScope;
                                     EnOceanActuatorModule.nviEO1_1_TypeSpec[nmbrOfEOActuator].TypeName =
                                         percentNvType;
 
