@@ -120,6 +120,7 @@ namespace CalsaTia.E4000
                         lblEOA1VentTypOfCtrl.Visible = true;
                         cbEOA1SysDesc.Visible = false;
                         cbEOA1VentTypOfCtrl.Visible = true;
+                        gbEOA1ActCaract2.Visible = false;
                         lblEOA1Location.Visible = false;
                         cbEOA1Location.Visible = false;
                         gbEOA1LghtActCaract.Visible = false;
