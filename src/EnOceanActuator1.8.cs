@@ -245,12 +245,8 @@ namespace CalsaTia.E4000
                                 nudEOA1LghtValScn1.Visible = false;
                                 nudEOA1LghtValScn2.Visible = false;
                                 nudEOA1LghtValScn3.Visible = false;
-                                // The seven blocks below have mutually exclusive conditions over
-                                // the three "index 2" flags, so at most one of them runs. When
-                                // only scenes 1 and 3 are set to index 2, none of them matches. In
-                                // that case the ActCmd boxes stay hidden from the outer step, and
-                                // the scene positions, the scene group size and the stored light
-                                // status keep their previous values.
+                                // The eight blocks below have mutually exclusive conditions over
+                                // the three "index 2" flags, so exactly one of them runs.
                                 if ((cbEOA1LghtStatScn1.SelectedIndex != 2) && (cbEOA1LghtStatScn2.SelectedIndex != 2) && (cbEOA1LghtStatScn3.SelectedIndex != 2))
                                 {
                                     lblEOA1ActCmd1.Visible = false;
@@ -402,6 +398,25 @@ namespace CalsaTia.E4000
                                     gbEOA1ActCaract2.Location = new Point(gbEOA1ActCaract2.Location.X, 410);
                                     EnOceanActuatorModule.lightStatScn1[nmbrOfEOActuator] = "LS_SPECIFIC_VALUE";
                                     EnOceanActuatorModule.lightStatScn2[nmbrOfEOActuator] = "LS_SPECIFIC_VALUE";
+                                    EnOceanActuatorModule.lightStatScn3[nmbrOfEOActuator] = "LS_SPECIFIC_VALUE";
+                                }
+                                if (cbEOA1LghtStatScn1.SelectedIndex == 2 && cbEOA1LghtStatScn2.SelectedIndex != 2 && cbEOA1LghtStatScn3.SelectedIndex == 2)
+                                {
+                                    lblEOA1ActCmd1.Visible = true;
+                                    nudEOA1ActCmd1.Visible = true;
+                                    lblEOA1ActCmd2.Visible = false;
+                                    nudEOA1ActCmd2.Visible = false;
+                                    lblEOA1ActCmd3.Visible = true;
+                                    nudEOA1ActCmd3.Visible = true;
+                                    lblEOA1LghtStatScn2.Location = new Point(lblEOA1LghtStatScn2.Location.X, 90);
+                                    lblEOA1LghtStatScn3.Location = new Point(lblEOA1LghtStatScn3.Location.X, 125);
+                                    lblEOA1ActCmd3.Location = new Point(lblEOA1ActCmd3.Location.X, 160);
+                                    cbEOA1LghtStatScn2.Location = new Point(cbEOA1LghtStatScn2.Location.X, 87);
+                                    cbEOA1LghtStatScn3.Location = new Point(cbEOA1LghtStatScn3.Location.X, 122);
+                                    nudEOA1ActCmd3.Location = new Point(nudEOA1ActCmd3.Location.X, 158);
+                                    gbEOA1LightScene.Size = new System.Drawing.Size(gbEOA1LightScene.Size.Width, 186);
+                                    gbEOA1ActCaract2.Location = new Point(gbEOA1ActCaract2.Location.X, 375);
+                                    EnOceanActuatorModule.lightStatScn1[nmbrOfEOActuator] = "LS_SPECIFIC_VALUE";
                                     EnOceanActuatorModule.lightStatScn3[nmbrOfEOActuator] = "LS_SPECIFIC_VALUE";
                                 }
                                 // The scene group is placed last in this branch. This is safe
@@ -632,6 +647,32 @@ namespace CalsaTia.E4000
                                     }
                                     EnOceanActuatorModule.lightStatScn1[nmbrOfEOActuator] = "LS_SPECIFIC_VALUE";
                                     EnOceanActuatorModule.lightStatScn2[nmbrOfEOActuator] = "LS_SPECIFIC_VALUE";
+                                    EnOceanActuatorModule.lightStatScn3[nmbrOfEOActuator] = "LS_SPECIFIC_VALUE";
+                                }
+                                if (cbEOA1LghtStatScn1.SelectedIndex == 2 && cbEOA1LghtStatScn2.SelectedIndex != 2 && cbEOA1LghtStatScn3.SelectedIndex == 2)
+                                {
+                                    lblEOA1LghtValScn1.Visible = true;
+                                    nudEOA1LghtValScn1.Visible = true;
+                                    lblEOA1LghtValScn2.Visible = false;
+                                    nudEOA1LghtValScn2.Visible = false;
+                                    lblEOA1LghtValScn3.Visible = true;
+                                    nudEOA1LghtValScn3.Visible = true;
+                                    lblEOA1LghtStatScn2.Location = new Point(lblEOA1LghtStatScn2.Location.X, 90);
+                                    lblEOA1LghtStatScn3.Location = new Point(lblEOA1LghtStatScn3.Location.X, 125);
+                                    lblEOA1LghtValScn3.Location = new Point(lblEOA1LghtValScn3.Location.X, 160);
+                                    cbEOA1LghtStatScn2.Location = new Point(cbEOA1LghtStatScn2.Location.X, 87);
+                                    cbEOA1LghtStatScn3.Location = new Point(cbEOA1LghtStatScn3.Location.X, 122);
+                                    nudEOA1LghtValScn3.Location = new Point(nudEOA1LghtValScn3.Location.X, 158);
+                                    gbEOA1LightScene.Size = new System.Drawing.Size(gbEOA1LightScene.Size.Width, 186);
+                                    if (cbEOA1UsePresSwOffDly.SelectedIndex == 0)
+                                    {
+                                        gbEOA1ActCaract2.Location = new Point(gbEOA1ActCaract2.Location.X, 515);
+                                    }
+                                    else
+                                    {
+                                        gbEOA1ActCaract2.Location = new Point(gbEOA1ActCaract2.Location.X, 480);
+                                    }
+                                    EnOceanActuatorModule.lightStatScn1[nmbrOfEOActuator] = "LS_SPECIFIC_VALUE";
                                     EnOceanActuatorModule.lightStatScn3[nmbrOfEOActuator] = "LS_SPECIFIC_VALUE";
                                 }
                                 // This block runs after the scene blocks and sets the final
@@ -876,6 +917,32 @@ namespace CalsaTia.E4000
                                     }
                                     EnOceanActuatorModule.lightStatScn1[nmbrOfEOActuator] = "LS_SPECIFIC_VALUE";
                                     EnOceanActuatorModule.lightStatScn2[nmbrOfEOActuator] = "LS_SPECIFIC_VALUE";
+                                    EnOceanActuatorModule.lightStatScn3[nmbrOfEOActuator] = "LS_SPECIFIC_VALUE";
+                                }
+                                if (cbEOA1LghtStatScn1.SelectedIndex == 2 && cbEOA1LghtStatScn2.SelectedIndex != 2 && cbEOA1LghtStatScn3.SelectedIndex == 2)
+                                {
+                                    lblEOA1LghtValScn1.Visible = true;
+                                    nudEOA1LghtValScn1.Visible = true;
+                                    lblEOA1LghtValScn2.Visible = false;
+                                    nudEOA1LghtValScn2.Visible = false;
+                                    lblEOA1LghtValScn3.Visible = true;
+                                    nudEOA1LghtValScn3.Visible = true;
+                                    lblEOA1LghtStatScn2.Location = new Point(lblEOA1LghtStatScn2.Location.X, 90);
+                                    lblEOA1LghtStatScn3.Location = new Point(lblEOA1LghtStatScn3.Location.X, 125);
+                                    lblEOA1LghtValScn3.Location = new Point(lblEOA1LghtValScn3.Location.X, 160);
+                                    cbEOA1LghtStatScn2.Location = new Point(cbEOA1LghtStatScn2.Location.X, 87);
+                                    cbEOA1LghtStatScn3.Location = new Point(cbEOA1LghtStatScn3.Location.X, 122);
+                                    nudEOA1LghtValScn3.Location = new Point(nudEOA1LghtValScn3.Location.X, 158);
+                                    gbEOA1LightScene.Size = new System.Drawing.Size(gbEOA1LightScene.Size.Width, 186);
+                                    if (cbEOA1UsePresSwOffDly.SelectedIndex == 0)
+                                    {
+                                        gbEOA1ActCaract2.Location = new Point(gbEOA1ActCaract2.Location.X, 515);
+                                    }
+                                    else
+                                    {
+                                        gbEOA1ActCaract2.Location = new Point(gbEOA1ActCaract2.Location.X, 480);
+                                    }
+                                    EnOceanActuatorModule.lightStatScn1[nmbrOfEOActuator] = "LS_SPECIFIC_VALUE";
                                     EnOceanActuatorModule.lightStatScn3[nmbrOfEOActuator] = "LS_SPECIFIC_VALUE";
                                 }
                                 // This block sets the final brightness-row positions, the group
