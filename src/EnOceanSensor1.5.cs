@@ -1123,6 +1123,11 @@ namespace CalsaTia.E4000 {
                                     " Type: Room operating panel - Temperature value, setpoint, humidity and occupancy"
                                 + Environment.NewLine + Environment.NewLine);
 
+                                nudEOS1LftLimTempSP6b.Visible = false;
+                                nudEOS1RghtLimTempSP6b.Visible = false;
+                                nudEOS1RghtLimTempSP.Visible = true;
+                                nudEOS1LftLimTempSP.Visible = true;
+
                                 // sensorType is written only by cases 13 to 15, together with the
                                 // setpoint choice. Every other case leaves sensorType at whatever
                                 // value it already had.
@@ -1233,6 +1238,10 @@ namespace CalsaTia.E4000 {
                                 gbEOS1RHSPAdj.Visible = false;
                                 gbEOS1TempSPAdj.Visible = true;
                                 gbEOS1TempSPAdj.Location = new System.Drawing.Point(gbEOS1TempSPAdj.Location.X, 213);
+                                nudEOS1LftLimTempSP6b.Visible = false;
+                                nudEOS1RghtLimTempSP6b.Visible = false;
+                                nudEOS1RghtLimTempSP.Visible = true;
+                                nudEOS1LftLimTempSP.Visible = true;
                                 EnOceanSensorModule.sensorType[nmbrOfEOSensor] = "TEMPERATURE";
                                 
                                 tbROP.AppendText("EnOcean Sensor " + (nmbrOfEOSensor + 1) +
@@ -1341,6 +1350,11 @@ namespace CalsaTia.E4000 {
                                 tbROP.AppendText("EnOcean Sensor " + (nmbrOfEOSensor + 1) +
                                     " Type: Room operating panel - Temperature value, setpoint and humidity"
                                 + Environment.NewLine + Environment.NewLine);
+
+                                nudEOS1LftLimTempSP6b.Visible = false;
+                                nudEOS1RghtLimTempSP6b.Visible = false;
+                                nudEOS1RghtLimTempSP.Visible = true;
+                                nudEOS1LftLimTempSP.Visible = true;
 
                                 EnOceanSensorModule.nvoEO1_4_TypeSpec[nmbrOfEOSensor].ProgramId = programIDStdStr;
                                 EnOceanSensorModule.nvoEO1_4_TypeSpec[nmbrOfEOSensor].Scope = stdScope;
