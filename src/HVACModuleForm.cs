@@ -35,7 +35,7 @@ namespace CalsaTia.E4000
             InstanceActive = this;
             // LoadAllSettings re-runs LoadHVACModuleSettings, so a reload from the main plug-in
             // form refreshes this page. The event is static and keeps a reference to this form.
-            // Nothing in this class removes the handler.
+            // FormClosing removes the handler.
             E4000ConfigPlugInForm.LoadAllSettings += new LoadSettingsEventHandler(LoadHVACModuleSettings);
         }
 
@@ -221,6 +221,7 @@ namespace CalsaTia.E4000
         {
             // The static fields are cleared only when they still point to a page. After that, a
             // new page can register itself on Load.
+            E4000ConfigPlugInForm.LoadAllSettings -= new LoadSettingsEventHandler(LoadHVACModuleSettings);
             if (InstanceActive != null)
             {
                 InstanceActive = null;
