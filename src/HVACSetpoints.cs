@@ -333,6 +333,9 @@ namespace CalsaTia.E4000
                 InstanceActive = null;
                 isInstance = false;
             }
+
+            // Removing the load event handler
+            E4000ConfigPlugInForm.LoadAllSettings -= LoadHVACSetpointsSettings;
         }
 
         /// <summary>
