@@ -1142,7 +1142,7 @@ namespace CalsaTia.E4000
                     cbInclRHCmd.SelectedIndex = 4;
                     break;
                 default:
-                    cbIncYNRHCmd.SelectedIndex = 4;
+                    cbInclRHCmd.SelectedIndex = 4;
                     break;
             }
         }
@@ -1173,7 +1173,7 @@ namespace CalsaTia.E4000
                     break;
                 default:
                     {
-                        cbIncYNRHCmd.SelectedIndex = 4;
+                        cbInclRHCmd.SelectedIndex = 4;
                     } break;
             }
             else
