@@ -27,7 +27,7 @@ namespace CalsaTia.E4000
         {
             isInstance = true;
             InstanceActive = this;
-            // Subscribed on each Load and never removed in FormClosing, so a closed form stays
+            // Subscribed on each Load and removed in FormClosing, so a closed form is not
             // referenced by the static event.
             E4000ConfigPlugInForm.LoadAllSettings += new LoadSettingsEventHandler(LoadOzoneControllerSettings);
         }
@@ -90,6 +90,7 @@ namespace CalsaTia.E4000
 
         private void OzoneController_FormClosing(object sender, FormClosingEventArgs e)
         {
+            E4000ConfigPlugInForm.LoadAllSettings -= new LoadSettingsEventHandler(LoadOzoneControllerSettings);
             if (InstanceActive != null)
             {
                 InstanceActive = null;
