@@ -36,8 +36,8 @@ namespace CalsaTia.E4000
             isInstance = true;
             InstanceActive = this;
 
-            // Subscribed on every Load and never removed, so the handler keeps the form reachable
-            // after closing.
+            // Subscribed on every Load and removed in FormClosing, so the handler does not keep
+            // the form reachable after closing.
             E4000ConfigPlugInForm.LoadAllSettings += LoadPMControllerSettings;
         }
 
@@ -112,6 +112,7 @@ namespace CalsaTia.E4000
 
         private void PMController_FormClosing(object sender, FormClosingEventArgs e)
         {
+            E4000ConfigPlugInForm.LoadAllSettings -= LoadPMControllerSettings;
             if (InstanceActive != null)
             {
                 InstanceActive = null;
