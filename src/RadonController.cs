@@ -516,8 +516,9 @@ namespace CalsaTia.E4000
 
         private void RadonController_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Clears the shared reference on close so other code can see the panel is gone; the
-            // handler added in Load stays attached to LoadAllSettings.
+            // Clears the shared reference on close so other code can see the panel is gone, and
+            // detaches the handler added in Load from LoadAllSettings.
+            E4000ConfigPlugInForm.LoadAllSettings -= new LoadSettingsEventHandler(this.LoadRadonControllerSettings);
             if (RadonController.InstanceActive != null)
             {
                 RadonController.InstanceActive = null;
