@@ -8,6 +8,8 @@ namespace CalsaTia.E4000
 
         private void EnOceanActuator1_FormClosing(object sender, FormClosingEventArgs e)
         {
+            E4000ConfigPlugInForm.LoadAllSettings -= new LoadSettingsEventHandler(LoadEnOceanActuator1Settings);
+            E4000ConfigPlugInForm.GetEOActuatorSNVTypes -= new GetEOActuatorNVTypes(GetEOActuatorNVTypes);
             // Both statics are set together on Load and cleared together here; if no instance was
             // recorded, closing changes nothing.
             if (InstanceActive != null)
@@ -21,7 +23,7 @@ namespace CalsaTia.E4000
         {
             isInstance = true;
             InstanceActive = this;
-            // These static events keep a reference to this form's handlers after subscription.
+            // These static events keep a reference to this form's handlers until FormClosing removes them.
             E4000ConfigPlugInForm.LoadAllSettings += new LoadSettingsEventHandler(LoadEnOceanActuator1Settings);
             E4000ConfigPlugInForm.GetEOActuatorSNVTypes += new GetEOActuatorNVTypes(GetEOActuatorNVTypes);         
         }

@@ -149,6 +149,8 @@ namespace CalsaTia.E4000
         /// </summary>
         private void EnOceanSensor1_FormClosing(object sender, FormClosingEventArgs e)
         {
+            E4000ConfigPlugInForm.LoadAllSettings -= new LoadSettingsEventHandler(LoadEnOceanSensor1Settings);
+            E4000ConfigPlugInForm.GetEOSensorSNVTypes -= GetEOSensorNVTypes;
             if (InstanceActive != null)
             {
                 InstanceActive = null;
@@ -158,8 +160,7 @@ namespace CalsaTia.E4000
 
         /// <summary>
         /// Load marks this form as the active instance and subscribes to the main plugin form's
-        /// load-settings and NV-type events. Each Load adds one more subscription, and this file
-        /// never removes them when the form closes.
+        /// load-settings and NV-type events. FormClosing removes them again.
         /// </summary>
         private void EnOceanSensor1_Load(object sender, EventArgs e)
         {

@@ -281,6 +281,7 @@ namespace CalsaTia.E4000
 
         private void HumCommand_FormClosing(object sender, FormClosingEventArgs e)
         {
+            E4000ConfigPlugInForm.LoadAllSettings -= new LoadSettingsEventHandler(LoadHumCommandSettings);
             if (InstanceActive != null)
             {
                 InstanceActive = null;
