@@ -75,6 +75,11 @@ namespace E4000Config.Tests
                 {
                     Assert.Equal(1, Host.Control<ComboBox>(Actuator(3), "cbEOA1TypOfCmd").SelectedIndex);
                     Assert.Equal(1, Host.Control<ComboBox>(Actuator(3), "cbEOA1OpMode").SelectedIndex);
+                    // A specific value for scenes 1 and 3 (not 2) shows both value rows.
+                    Host.Control<ComboBox>(Actuator(3), "cbEOA1LghtStatScn1").SelectedIndex = 2;
+                    Host.Control<ComboBox>(Actuator(3), "cbEOA1LghtStatScn3").SelectedIndex = 2;
+                    Assert.True(Host.Control<NumericUpDown>(Actuator(3), "nudEOA1LghtValScn1").Visible);
+                    Assert.True(Host.Control<NumericUpDown>(Actuator(3), "nudEOA1LghtValScn3").Visible);
                 });
             }
         }
@@ -213,6 +218,16 @@ namespace E4000Config.Tests
                 {
                     Assert.Equal(Block(before, other), Block(host.DbText, other));
                 }
+
+                // Temperature, combined HVAC, external command: the cooling command is a standard type.
+                Host.Ui(() =>
+                {
+                    Host.Control<ComboBox>(Actuator(3), "cbEOAct1Func").SelectedIndex = 2;
+                    Host.Control<ComboBox>(Actuator(3), "cbEOA1TempRegSys").SelectedIndex = 2;
+                    Host.Control<ComboBox>(Actuator(3), "cbEOA1RegSource").SelectedIndex = 1;
+                });
+                host.Download();
+                Assert.Contains("nv nviEO1_1_3 type=SNVT_lev_percent program=0000000000000000 scope=0 ", Block(host.DbText, 2));
             }
         }
 

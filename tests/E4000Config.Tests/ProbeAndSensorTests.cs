@@ -210,6 +210,22 @@ namespace E4000Config.Tests
                 {
                     if (i != 2) Assert.Equal(Block(before, "enOceanSensor1[" + i + "]"), Block(host.DbText, "enOceanSensor1[" + i + "]"));
                 }
+
+                // A room panel with a temperature setpoint after one with a 6-bit setpoint shows
+                // the full setpoint limits again (the panel type is read when its group is shown).
+                Host.Ui(() =>
+                {
+                    foreach (int panel in new[] { 18, 13 })
+                    {
+                        Ctl<ComboBox>(w, "cbEOSensorFunction").SelectedIndex = (int)SensorFunction.TemperatureAndSetpoint;
+                        Ctl<ComboBox>(w, "cbEOS1ROPSensType").SelectedIndex = panel;
+                        Ctl<ComboBox>(w, "cbEOS1SelectSetpoint").SelectedIndex = (int)EOTempSPParams.TempSPAdjustmen;
+                        Ctl<ComboBox>(w, "cbEOSensorFunction").SelectedIndex = (int)SensorFunction.CombinedSensors;
+                        Ctl<ComboBox>(w, "cbEOSensorFunction").SelectedIndex = (int)SensorFunction.TemperatureAndSetpoint;
+                    }
+                    Assert.True(Ctl<NumericUpDown>(w, "nudEOS1LftLimTempSP").Visible);
+                    Assert.False(Ctl<NumericUpDown>(w, "nudEOS1LftLimTempSP6b").Visible);
+                });
             }
         }
 
