@@ -8,7 +8,7 @@ using Xunit;
 namespace E4000Config.Tests
 {
     /// <summary>
-    /// Job 17: the five EnOcean actuator windows, each editing its own slot of EnOceanActuatorModule.
+    /// The five EnOcean actuator windows, each editing its own slot of EnOceanActuatorModule.
     /// </summary>
     public class ActuatorTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace E4000Config.Tests
 {
     /// <summary>
-    /// Jobs 9 (CO2 command), 10 (VOC command) and 11 (humidity command): each window opened from
+    /// The CO2, VOC and humidity command windows: each window opened from
     /// its toolbar button after the configuration command, edited as a user would, and downloaded.
     /// </summary>
     public class CommandWindowTests
@@ -15,7 +15,7 @@ namespace E4000Config.Tests
 
         static NumericUpDown Nud(Form f, string name) { return Host.Control<NumericUpDown>(f, name); }
 
-        // ---- Job 9: CO2 command ----
+        // ---- CO2 command ----
 
         [Fact]
         public void Co2WindowEditsCo2CommandAndDownloadWritesIt()
@@ -86,7 +86,7 @@ namespace E4000Config.Tests
             }
         }
 
-        // ---- Job 10: VOC command ----
+        // ---- VOC command ----
 
         [Fact]
         public void VocWindowEditsVocCommandAndDownloadWritesIt()
@@ -126,7 +126,7 @@ namespace E4000Config.Tests
             }
         }
 
-        // ---- Job 11: Humidity command ----
+        // ---- Humidity command ----
 
         [Fact]
         public void HumidityWindowEditsHumCommandAndDownloadWritesIt()

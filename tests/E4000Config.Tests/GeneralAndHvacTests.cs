@@ -7,8 +7,8 @@ using Xunit;
 namespace E4000Config.Tests
 {
     /// <summary>
-    /// Jobs 5 (General), 6 (HVAC command), 7 (HVAC set-points), 8 (Measured values) and
-    /// 15 (Mixed ventilation): each window opened from its toolbar button after the configuration
+    /// The General, HVAC command, HVAC set-points, Measured values and Mixed ventilation
+    /// windows: each window opened from its toolbar button after the configuration
     /// command, edited as a user would, and (where asked) downloaded.
     /// </summary>
     public class GeneralAndHvacTests
@@ -22,7 +22,7 @@ namespace E4000Config.Tests
             return ((ToolStrip)host.Form.Controls["toolStrip1"]).Items[name];
         }
 
-        // ---- Job 5: General ----
+        // ---- General ----
 
         [Fact]
         public void GeneralWindowEditsNodeSettingsAndDownloadWritesThem()
@@ -193,7 +193,7 @@ namespace E4000Config.Tests
             }
         }
 
-        // ---- Job 6: HVAC command ----
+        // ---- HVAC command ----
 
         [Fact]
         public void HvacCommandWindowEditsHeatingAndCoolingAndDownloadWritesThem()
@@ -237,7 +237,7 @@ namespace E4000Config.Tests
             }
         }
 
-        /// <summary>Issue "missing enums": each enum-served combo opens on the item of the stored value.</summary>
+        /// <summary>Each enum-served combo opens on the item of the stored value.</summary>
         [Fact]
         public void HvacCommandCombosOpenOnTheEnumItemOfTheStoredValue()
         {
@@ -270,7 +270,7 @@ namespace E4000Config.Tests
             }
         }
 
-        // ---- Job 7: HVAC set-points ----
+        // ---- HVAC set-points ----
 
         [Fact]
         public void HvacSetpointsWindowEditsSetpointsAndDownloadWritesThem()
@@ -315,7 +315,7 @@ namespace E4000Config.Tests
             }
         }
 
-        // ---- Job 8: Measured values ----
+        // ---- Measured values ----
 
         [Fact]
         public void MeasuredValuesWindowEditsSendTimesAndDeltas()
@@ -355,7 +355,7 @@ namespace E4000Config.Tests
             }
         }
 
-        // ---- Job 15: Mixed ventilation ----
+        // ---- Mixed ventilation ----
 
         [Fact]
         public void MixedVentilationWindowEditsMixeVentAndDownloadWritesIt()

@@ -9,7 +9,7 @@ using Xunit;
 namespace E4000Config.Tests
 {
     /// <summary>
-    /// Jobs 12-14 (radon, particle and ozone probe windows) and 16 (EnOcean sensor windows 1-10).
+    /// The radon, particle and ozone probe windows and the EnOcean sensor windows 1-10.
     /// </summary>
     public class ProbeAndSensorTests
     {
