@@ -397,9 +397,9 @@ namespace CalsaTia.E4000
         }
 
         /// <summary>
-        /// This runs on a visibility change, not on a selection change. The stored state is
-        /// whichever item is selected at the moment the combo box is shown or hidden. Picking
-        /// another item while it stays visible does not update lightStatScn1.
+        /// This runs on a visibility change: the stored state is whichever item is selected at the
+        /// moment the combo box is shown or hidden. A pick while it stays visible is stored by
+        /// cbEOA1LghtStatScn1_SelectedIndexChanged.
         /// </summary>
         private void cbEOA1LghtStatScn1_VisibleChanged(object sender, EventArgs e)
         {
@@ -421,7 +421,7 @@ namespace CalsaTia.E4000
         }
 
         /// <summary>
-        /// The value is stored only when the visibility changes, as for scene 1. Index 2 is
+        /// The value is stored when the visibility changes, as for scene 1. Index 2 is
         /// LS_SPECIFIC_VALUE in this four-item list.
         /// </summary>
         private void cbEOA1LghtStatScn2_VisibleChanged(object sender, EventArgs e)
@@ -444,7 +444,7 @@ namespace CalsaTia.E4000
         }
 
         /// <summary>
-        /// The value is stored only when the visibility changes, as for scene 1. Index 3 is
+        /// The value is stored when the visibility changes, as for scene 1. Index 3 is
         /// LS_NOT_INVOLVED in this four-item list.
         /// </summary>
         private void cbEOA1LghtStatScn3_VisibleChanged(object sender, EventArgs e)
