@@ -65,15 +65,15 @@ namespace CalsaTia.E4000
         {
             Form secondaryForm = System.Windows.Forms.Application.OpenForms["MixedVentilation"];
             GroupBox gbSensor = (GroupBox)secondaryForm.Controls["gbModbusSensors"];
-            ComboBox gbChild = (ComboBox)gbSensor.Controls[cbName];
+            ComboBox cbChild = (ComboBox)gbSensor.Controls[cbName];
             switch (action)
             {
                 case ("Yes"):
-                    gbChild.Visible = true;
+                    cbChild.Visible = true;
                     MessageBox.Show("It Works!!");
                     break;
                 case ("No"):
-                    gbChild.Visible = false;
+                    cbChild.Visible = false;
                     break;
             }
         }       

@@ -371,18 +371,15 @@ namespace CalsaTia.E4000
             // Keys are control names, so a control name seen in more than one open form keeps only
             // the text from the last form visited.
             Hashtable ht = new Hashtable();
-            Form form;
             Control cntrl1;
             Control cntrl2;
 
             foreach (Form childForm in Application.OpenForms)
             {
-                form = (Form)childForm;
-
                 //Locate controls in the form
-                foreach (Control childControl in form.Controls)
+                foreach (Control childControl in childForm.Controls)
                 {
-                    cntrl1 = (Control)childControl;
+                    cntrl1 = childControl;
                     //Labels and group boxes
                     if (cntrl1 is Label || cntrl1 is GroupBox)
                     {
@@ -390,7 +387,7 @@ namespace CalsaTia.E4000
                     }
                     foreach (Control childControl2 in cntrl1.Controls)
                     {
-                        cntrl2 = (Control)childControl2;
+                        cntrl2 = childControl2;
                         if (cntrl2 is Label || cntrl2 is GroupBox)
                         {
                             ht[cntrl2.Name] = cntrl2.Text;

@@ -266,8 +266,7 @@ namespace CalsaTia.E4000
         private ToolStripMenuItem tsmiAbout;
         private ToolStripMenuItem tsmiLang;
         /// <summary>
-        /// Language menu entries. One item per supported culture; the file name marks this part as
-        /// the de-DE configuration.
+        /// Language menu entries, one item per supported culture.
         /// </summary>
         private ToolStripMenuItem tsmiEng;
         private ToolStripMenuItem tsmiFr;
