@@ -11,7 +11,7 @@ namespace CalsaTia.E4000
         /// </summary>
         public static bool isInstance = false;
         public static General InstanceActive = null;
-        private bool itemIndex;
+        private bool gtwyIndex;
         private bool switchOffIndex;
         private bool radonIndex;
         private bool particleIndex;
@@ -86,7 +86,7 @@ namespace CalsaTia.E4000
 
             gbGateway.Location = new System.Drawing.Point(gbGateway.Location.X, gbGateway.Location.Y - 35);
             // 254 - 105 = 149 px, the collapsed gateway box. These starting offsets match
-            // itemIndex and switchOffIndex both being false, and every later move relies on that
+            // gtwyIndex and switchOffIndex both being false, and every later move relies on that
             // pairing.
             gbGateway.Size = new System.Drawing.Size(gbGateway.Size.Width, gbGateway.Size.Height - 105);
 
@@ -97,13 +97,13 @@ namespace CalsaTia.E4000
         }
 
         /// <summary>
-        /// Index 1 expands the gateway section and index 0 collapses it. itemIndex records the
+        /// Index 1 expands the gateway section and index 0 collapses it. gtwyIndex records the
         /// current state so the ±105 px moves and toolbar changes happen only on a real transition.
         /// Selecting the same state twice does nothing, and the layout never drifts.
         /// </summary>
         private void cbEnOceanGtwy_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cbEnOceanGtwy.SelectedIndex == 1 && !itemIndex)
+            if (cbEnOceanGtwy.SelectedIndex == 1 && !gtwyIndex)
             {
                 lblLongKeyPress.Visible = true;
                 nudLongKeyPress.Visible = true;
@@ -126,7 +126,7 @@ namespace CalsaTia.E4000
                 gbGateway.Size = new System.Drawing.Size(gbGateway.Size.Width, gbGateway.Size.Height + 105);
 
                 NodeObject.enOceanGtwy = "YES";
-                itemIndex = true;
+                gtwyIndex = true;
 
                 // Ten sensor and five actuator toolbar entries, each a button plus its separator,
                 // are shown together with the gateway. The disable branch hides the same list, so
@@ -163,10 +163,9 @@ namespace CalsaTia.E4000
                 ButtonSettings.EnableToolStripButton("tsbEnOceanAct5", "Yes");
                 ButtonSettings.EnableToolStripSeparator("tssEnOceanAct5", "Yes");
 
-                ChangeVisibilityEventArgs args = new ChangeVisibilityEventArgs("gbEnOceanSensors", true);
-                OnRaiseChangeEnOceanVisibilityEvent(args);
+                OnRaiseChangeEnOceanVisibilityEvent(new ChangeVisibilityEventArgs("gbEnOceanSensors", true));
             }
-            else if (cbEnOceanGtwy.SelectedIndex == 0 && itemIndex)
+            else if (cbEnOceanGtwy.SelectedIndex == 0 && gtwyIndex)
             {
                 lblLongKeyPress.Visible = false;
                 nudLongKeyPress.Visible = false;
@@ -192,7 +191,7 @@ namespace CalsaTia.E4000
                 MixeVent.incParticleEOSens = "NO"; //Needed to not process this data channel before it is enabled
                 MixeVent.incRadonEOSens = "NO";
 
-                itemIndex = false;
+                gtwyIndex = false;
 
                 ButtonSettings.EnableToolStripButton("tsbEnOceanSens1", "No");
                 ButtonSettings.EnableToolStripSeparator("tssEnOceanSens1", "No");
@@ -226,8 +225,7 @@ namespace CalsaTia.E4000
                 ButtonSettings.EnableToolStripButton("tsbEnOceanAct5", "No");
                 ButtonSettings.EnableToolStripSeparator("tssEnOceanAct5", "No");
 
-                ChangeVisibilityEventArgs args = new ChangeVisibilityEventArgs("gbEnOceanSensors", false);
-                OnRaiseChangeEnOceanVisibilityEvent(args);
+                OnRaiseChangeEnOceanVisibilityEvent(new ChangeVisibilityEventArgs("gbEnOceanSensors", false));
             }
         }
 
@@ -256,7 +254,7 @@ namespace CalsaTia.E4000
         }
 
         /// <summary>
-        /// radonIndex is a transition guard like itemIndex. The toolbar entries and the event fire
+        /// radonIndex is a transition guard like gtwyIndex. The toolbar entries and the event fire
         /// only when the state actually changes.
         /// </summary>
         private void cbActivateRadon_SelectedIndexChanged(object sender, EventArgs e)
@@ -266,8 +264,7 @@ namespace CalsaTia.E4000
                 ButtonSettings.EnableToolStripButton("tsbRadon", "Yes");
                 ButtonSettings.EnableToolStripSeparator("tssRadon", "Yes");
 
-                ChangeVisibilityEventArgs args = new ChangeVisibilityEventArgs("cbIncRadonCmd", true);
-                OnRaiseChangeRadonVisibilityEvent(args);
+                OnRaiseChangeRadonVisibilityEvent(new ChangeVisibilityEventArgs("cbIncRadonCmd", true));
                 NodeObject.useRadonProbe = "YES";
                 radonIndex = true;
             }
@@ -278,8 +275,7 @@ namespace CalsaTia.E4000
                 ButtonSettings.EnableToolStripButton("tsbRadon", "No");
                 ButtonSettings.EnableToolStripSeparator("tssRadon", "No");
 
-                ChangeVisibilityEventArgs args = new ChangeVisibilityEventArgs("cbIncRadonCmd", false);
-                OnRaiseChangeRadonVisibilityEvent(args);
+                OnRaiseChangeRadonVisibilityEvent(new ChangeVisibilityEventArgs("cbIncRadonCmd", false));
                 NodeObject.useRadonProbe = "NO";
                 MixeVent.incRadon = "NO"; //Needed to not process this data channel before it is enabled
             }
@@ -382,8 +378,7 @@ namespace CalsaTia.E4000
                 ButtonSettings.EnableToolStripButton("tsbDust", "Yes");
                 ButtonSettings.EnableToolStripSeparator("tssDust", "Yes");
 
-                ChangeVisibilityEventArgs args = new ChangeVisibilityEventArgs("cbIncPartCmd", true);
-                OnRaiseChangeParticlesVisibilityEvent(args);
+                OnRaiseChangeParticlesVisibilityEvent(new ChangeVisibilityEventArgs("cbIncPartCmd", true));
                 NodeObject.useParticleProbe = "YES";
                 particleIndex = true;
             }
@@ -394,8 +389,7 @@ namespace CalsaTia.E4000
                 ButtonSettings.EnableToolStripButton("tsbDust", "No");
                 ButtonSettings.EnableToolStripSeparator("tssDust", "No");
 
-                ChangeVisibilityEventArgs args = new ChangeVisibilityEventArgs("cbIncPartCmd", false);
-                OnRaiseChangeParticlesVisibilityEvent(args);
+                OnRaiseChangeParticlesVisibilityEvent(new ChangeVisibilityEventArgs("cbIncPartCmd", false));
                 NodeObject.useParticleProbe = "NO";
                 MixeVent.incParticle = "NO"; //Needed to not process this data channel before it is enabled
             }
@@ -408,8 +402,7 @@ namespace CalsaTia.E4000
                 ButtonSettings.EnableToolStripButton("tsbOzone", "Yes");
                 ButtonSettings.EnableToolStripSeparator("tssOzone", "Yes");
 
-                ChangeVisibilityEventArgs args = new ChangeVisibilityEventArgs("cbIncOzoneCmd", true);
-                OnRaiseChangeOzoneVisibilityEvent(args);
+                OnRaiseChangeOzoneVisibilityEvent(new ChangeVisibilityEventArgs("cbIncOzoneCmd", true));
                 NodeObject.useOzoneProbe = "YES";
                 ozoneIndex = true;
             }
@@ -420,8 +413,7 @@ namespace CalsaTia.E4000
                 ButtonSettings.EnableToolStripButton("tsbOzone", "No");
                 ButtonSettings.EnableToolStripSeparator("tssOzone", "No");
 
-                ChangeVisibilityEventArgs args = new ChangeVisibilityEventArgs("cbIncOzoneCmd", false);
-                OnRaiseChangeOzoneVisibilityEvent(args);
+                OnRaiseChangeOzoneVisibilityEvent(new ChangeVisibilityEventArgs("cbIncOzoneCmd", false));
                 NodeObject.useOzoneProbe = "NO";
                 MixeVent.incOzone = "NO"; //Needed to not process this data channel before it is enabled
             }

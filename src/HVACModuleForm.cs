@@ -315,22 +315,22 @@ namespace CalsaTia.E4000
             switch (HVACModule.hystRedCC)
             {
                 case "NONE":
-                    cbCoolHystRed.SelectedIndex = (int)HystRedHC.NONE;
+                    cbCoolHystRed.SelectedIndex = (int)HystRedCC.NONE;
                     break;
                 case "P0_1_C_MIN":
-                    cbCoolHystRed.SelectedIndex = (int)HystRedHC.P0_1;
+                    cbCoolHystRed.SelectedIndex = (int)HystRedCC.P0_1;
                     break;
                 case "P0_2_C_MIN":
-                    cbCoolHystRed.SelectedIndex = (int)HystRedHC.P0_2;
+                    cbCoolHystRed.SelectedIndex = (int)HystRedCC.P0_2;
                     break;
                 case "P0_3_C_MIN":
-                    cbCoolHystRed.SelectedIndex = (int)HystRedHC.P0_3;
+                    cbCoolHystRed.SelectedIndex = (int)HystRedCC.P0_3;
                     break;
                 case "P0_4_C_MIN":
-                    cbCoolHystRed.SelectedIndex = (int)HystRedHC.P0_4;
+                    cbCoolHystRed.SelectedIndex = (int)HystRedCC.P0_4;
                     break;
                 case "P0_5_C_MIN":
-                    cbCoolHystRed.SelectedIndex = (int)HystRedHC.P0_5;
+                    cbCoolHystRed.SelectedIndex = (int)HystRedCC.P0_5;
                     break;
             }
         }
