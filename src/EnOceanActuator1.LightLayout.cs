@@ -24,8 +24,7 @@ namespace CalsaTia.E4000
         {
             // Index 0 is on/off switching, stored as "SWITCHING". Index 1 is a dimming value,
             // stored as "VALUE". No other index has a case.
-            int nmbr = cbEOA1TypOfCmd.SelectedIndex;
-            switch (nmbr)
+            switch (cbEOA1TypOfCmd.SelectedIndex)
             {
                 // Switching: the scene group shows five on/off combo boxes and none of the value
                 // or actuator-command fields. The second characteristics group (gbEOA1ActCaract2)
@@ -168,7 +167,7 @@ namespace CalsaTia.E4000
                                 gbEOA1LghtActCaract.Size = new System.Drawing.Size(gbEOA1LghtActCaract.Size.Width, 184);
                                 gbEOA1LightScene.Location = new System.Drawing.Point(gbEOA1LightScene.Location.X, 252);
                             }
-                            // Only this mode stores "OM_AUTOACT_OFF_AUTO"; the matching
+                            // This mode stores "OM_AUTOACT_OFF_AUTO"; the matching
                             // value-command mode further down stores the same string.
                             EnOceanActuatorModule.opMode[nmbrOfEOActuator] = "OM_AUTOACT_OFF_AUTO";
                             break;
@@ -216,8 +215,8 @@ namespace CalsaTia.E4000
                         nudEOA1LghtValScn2.Visible = false;
                         lblEOA1LghtValScn3.Visible = false;
                         nudEOA1LghtValScn3.Visible = false;
-                        // The operating mode is read again. nmbr1 already holds this value,
-                        // because the outer switch only reaches here through case 1.
+                        // The operating mode is read again. nmbr1 is only assigned in the
+                        // switching branch, which does not run on this path.
                         nmbr1 = cbEOA1OpMode.SelectedIndex;
                         switch (nmbr1)
                         {
@@ -375,8 +374,8 @@ namespace CalsaTia.E4000
                                     EnOceanActuatorModule.lightStatScn3[nmbrOfEOActuator] = "LS_SPECIFIC_VALUE";
                                     EnOceanActuatorModule.lightStatScn2[nmbrOfEOActuator] = "LS_SPECIFIC_VALUE";
                                 }
-                                // All three rows are set: scene rows at 55, 90, 160 and command
-                                // rows at 90, 125, 195. The group height is 221, and
+                                // All three rows are set: scene rows at 20, 90, 160 and command
+                                // rows at 55, 125, 195. The group height is 221, and
                                 // gbEOA1ActCaract2 moves to 182 + 221 + 7 = 410.
                                 if (cbEOA1LghtStatScn1.SelectedIndex == 2 && cbEOA1LghtStatScn2.SelectedIndex == 2 && cbEOA1LghtStatScn3.SelectedIndex == 2)
                                 {

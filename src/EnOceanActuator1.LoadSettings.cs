@@ -435,8 +435,7 @@ namespace CalsaTia.E4000
 					this.cbEOA1TempHyst.SelectedIndex = 8;
 					break;
 			}	
-			string eoOATempHystRed = EnOceanActuatorModule.hystRed[nmbrOfEOActuator];
-			switch(eoOATempHystRed)
+			switch(EnOceanActuatorModule.hystRed[nmbrOfEOActuator])
 			{
 				// "NONE" is index 0 even though it is listed last here. The P0_x values take
 				// indexes 1 to 5 in order.
@@ -613,8 +612,7 @@ namespace CalsaTia.E4000
 			}	
 			// One stored value fills both the cooling and the HVAC stop-cooling combos, with the
 			// same item order.
-			string eoOAHVACStopCooling = (EnOceanActuatorModule.stopCooling2[nmbrOfEOActuator]);
-			switch(eoOAHVACStopCooling)
+			switch(EnOceanActuatorModule.stopCooling2[nmbrOfEOActuator])
 			{
 				case "UNUSED":
 					this.cbEOA1StopCooling.SelectedIndex = 0;

@@ -27,7 +27,7 @@ namespace CalsaTia.E4000
             // returns null for a name it does not hold, and the next line would then throw on
             // f.Controls before anything is written. The lookup goes by the form's Name property,
             // not by its caption, so renaming the results form breaks this line.
-            Form f = (Form)Application.OpenForms["NVTDownloadResult"];
+            Form f = Application.OpenForms["NVTDownloadResult"];
             // Controls with a string key searches only the form's direct children by Name.
             // txtStatus therefore has to sit directly on the results form, not inside a panel or
             // group box. A missing key gives null, and the first AppendText below throws before

@@ -22,137 +22,137 @@ namespace CalsaTia.E4000
                     // The value is stored in the slot for this form's actuator, so
                     // nmbrOfEOActuator must be a valid index into tempSetpoint2 before any
                     // selection event fires.
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 12.5M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 12.5M;
                     break;
 
                 case 1:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 13M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 13M;
                     break;
 
                 case 2:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 13.5M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 13.5M;
                     break;
 
                 case 3:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 14M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 14M;
                     break;
 
                 case 4:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 14.5M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 14.5M;
                     break;
 
                 case 5:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 15M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 15M;
                     break;
 
                 case 6:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 15.5M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 15.5M;
                     break;
 
                 case 7:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 16M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 16M;
                     break;
 
                 case 8:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 16.5M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 16.5M;
                     break;
 
                 case 9:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 17M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 17M;
                     break;
 
                 case 10:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 17.5M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 17.5M;
                     break;
 
                 case 11:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 18M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 18M;
                     break;
 
                 case 12:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 18.5M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 18.5M;
                     break;
 
                 case 13:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 19M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 19M;
                     break;
 
                 case 14:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 19.5M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 19.5M;
                     break;
 
                 case 15:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 20M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 20M;
                     break;
 
                 // Case labels mix hex and decimal but run contiguously: 0x10 is 16, 20 is decimal
                 // 20, 30 is decimal 30, 0x20 is 32.
                 case 0x10:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 20.5M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 20.5M;
                     break;
 
                 case 0x11:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 21M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 21M;
                     break;
 
                 case 0x12:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 21.5M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 21.5M;
                     break;
 
                 case 0x13:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 22M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 22M;
                     break;
 
                 case 20:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 22.5M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 22.5M;
                     break;
 
                 case 0x15:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 23M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 23M;
                     break;
 
                 case 0x16:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 23.5M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 23.5M;
                     break;
 
                 case 0x17:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 24M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 24M;
                     break;
 
                 case 0x18:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 24.5M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 24.5M;
                     break;
 
                 case 0x19:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 25M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 25M;
                     break;
 
                 case 0x1a:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 25.5M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 25.5M;
                     break;
 
                 case 0x1b:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 26M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 26M;
                     break;
 
                 case 0x1c:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 26.5M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 26.5M;
                     break;
 
                 case 0x1d:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 27M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 27M;
                     break;
 
                 case 30:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 27.5M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 27.5M;
                     break;
 
                 case 0x1f:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 28M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 28M;
                     break;
 
                 case 0x20:
-                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 28.5M);
+                    EnOceanActuatorModule.tempSetpoint2[this.nmbrOfEOActuator] = 28.5M;
                     break;
             }
         }
@@ -170,35 +170,35 @@ namespace CalsaTia.E4000
                     break;
 
                 case 1:
-                    EnOceanActuatorModule.tempHyst2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 0.5M);
+                    EnOceanActuatorModule.tempHyst2[this.nmbrOfEOActuator] = 0.5M;
                     break;
 
                 case 2:
-                    EnOceanActuatorModule.tempHyst2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 1M);
+                    EnOceanActuatorModule.tempHyst2[this.nmbrOfEOActuator] = 1M;
                     break;
 
                 case 3:
-                    EnOceanActuatorModule.tempHyst2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 1.5M);
+                    EnOceanActuatorModule.tempHyst2[this.nmbrOfEOActuator] = 1.5M;
                     break;
 
                 case 4:
-                    EnOceanActuatorModule.tempHyst2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 2M);
+                    EnOceanActuatorModule.tempHyst2[this.nmbrOfEOActuator] = 2M;
                     break;
 
                 case 5:
-                    EnOceanActuatorModule.tempHyst2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 2.5M);
+                    EnOceanActuatorModule.tempHyst2[this.nmbrOfEOActuator] = 2.5M;
                     break;
 
                 case 6:
-                    EnOceanActuatorModule.tempHyst2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 3M);
+                    EnOceanActuatorModule.tempHyst2[this.nmbrOfEOActuator] = 3M;
                     break;
 
                 case 7:
-                    EnOceanActuatorModule.tempHyst2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 3.5M);
+                    EnOceanActuatorModule.tempHyst2[this.nmbrOfEOActuator] = 3.5M;
                     break;
 
                 case 8:
-                    EnOceanActuatorModule.tempHyst2[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 4M);
+                    EnOceanActuatorModule.tempHyst2[this.nmbrOfEOActuator] = 4M;
                     break;
             }
         }
@@ -248,55 +248,55 @@ namespace CalsaTia.E4000
             switch (this.cbEOA1CoolIncNight.SelectedIndex)
             {
                 case 0:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 4M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 4M;
                     return;
 
                 case 1:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 4.5M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 4.5M;
                     return;
 
                 case 2:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 5M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 5M;
                     return;
 
                 case 3:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 5.5M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 5.5M;
                     return;
 
                 case 4:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 6M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 6M;
                     return;
 
                 case 5:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 6.5M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 6.5M;
                     return;
 
                 case 6:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 7M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 7M;
                     return;
 
                 case 7:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 7.5M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 7.5M;
                     return;
 
                 case 8:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 8M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 8M;
                     return;
 
                 case 9:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 8.5M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 8.5M;
                     return;
 
                 case 10:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 9M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 9M;
                     return;
 
                 case 11:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 9.5M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 9.5M;
                     return;
 
                 case 12:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 10M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 10M;
                     return;
             }
         }
@@ -311,31 +311,31 @@ namespace CalsaTia.E4000
             switch (this.cbEOA1IncCoolEco.SelectedIndex)
             {
                 case 0:
-                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 0.5M);
+                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = 0.5M;
                     return;
 
                 case 1:
-                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 1);
+                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = 1M;
                     return;
 
                 case 2:
-                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 1.5M);
+                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = 1.5M;
                     return;
 
                 case 3:
-                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 2);
+                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = 2M;
                     return;
 
                 case 4:
-                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 2.5M);
+                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = 2.5M;
                     return;
 
                 case 5:
-                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 3M);
+                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = 3M;
                     return;
 
                 case 6:
-                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 3.5M);
+                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = 3.5M;
                     return;
             }
         }
@@ -393,55 +393,55 @@ namespace CalsaTia.E4000
             switch (this.cbEOA1HVACNight.SelectedIndex)
             {
                 case 0:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 4M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 4M;
                     return;
 
                 case 1:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 4.5M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 4.5M;
                     return;
 
                 case 2:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 5M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 5M;
                     return;
 
                 case 3:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 5.5M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 5.5M;
                     return;
 
                 case 4:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 6M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 6M;
                     return;
 
                 case 5:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 6.5M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 6.5M;
                     return;
 
                 case 6:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 7M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 7M;
                     return;
 
                 case 7:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 7.5M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 7.5M;
                     return;
 
                 case 8:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 8M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 8M;
                     return;
 
                 case 9:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 8.5M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 8.5M;
                     return;
 
                 case 10:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 9M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 9M;
                     return;
 
                 case 11:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 9.5M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 9.5M;
                     return;
 
                 case 12:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 10M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 10M;
                     return;
             }
         }
@@ -454,31 +454,31 @@ namespace CalsaTia.E4000
             switch (this.cbEOA1HVACEco.SelectedIndex)
             {
                 case 0:
-                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 0.5M);
+                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = 0.5M;
                     return;
 
                 case 1:
-                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 1);
+                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = 1M;
                     return;
 
                 case 2:
-                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 1.5M);
+                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = 1.5M;
                     return;
 
                 case 3:
-                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 2);
+                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = 2M;
                     return;
 
                 case 4:
-                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 2.5M);
+                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = 2.5M;
                     return;
 
                 case 5:
-                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 3M);
+                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = 3M;
                     return;
 
                 case 6:
-                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 3.5M);
+                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = 3.5M;
                     return;
             }
         }
@@ -575,55 +575,55 @@ namespace CalsaTia.E4000
             switch (this.cbEOA1CoolRedNight.SelectedIndex)
             {
                 case 0:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 4M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 4M;
                     return;
 
                 case 1:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 4.5M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 4.5M;
                     return;
 
                 case 2:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 5M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 5M;
                     return;
 
                 case 3:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 5.5M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 5.5M;
                     return;
 
                 case 4:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 6M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 6M;
                     return;
 
                 case 5:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 6.5M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 6.5M;
                     return;
 
                 case 6:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 7M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 7M;
                     return;
 
                 case 7:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 7.5M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 7.5M;
                     return;
 
                 case 8:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 8M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 8M;
                     return;
 
                 case 9:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 8.5M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 8.5M;
                     return;
 
                 case 10:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 9M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 9M;
                     return;
 
                 case 11:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 9.5M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 9.5M;
                     return;
 
                 case 12:
-                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 10M);
+                    EnOceanActuatorModule.redIncSPNight[this.nmbrOfEOActuator] = 10M;
                     return;
             }
         }
@@ -636,31 +636,31 @@ namespace CalsaTia.E4000
             switch (this.cbEOA1RedCoolEco.SelectedIndex)
             {
                 case 0:
-                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 0.5M);
+                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = 0.5M;
                     return;
 
                 case 1:
-                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 1);
+                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = 1M;
                     return;
 
                 case 2:
-                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 1.5M);
+                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = 1.5M;
                     return;
 
                 case 3:
-                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 2);
+                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = 2M;
                     return;
 
                 case 4:
-                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 2.5M);
+                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = 2.5M;
                     return;
 
                 case 5:
-                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 3M);
+                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = 3M;
                     return;
 
                 case 6:
-                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = Convert.ToDecimal((decimal) 3.5M);
+                    EnOceanActuatorModule.redIncSPEco[this.nmbrOfEOActuator] = 3.5M;
                     return;
             }
         }

@@ -233,8 +233,8 @@ namespace CalsaTia.E4000
                                             cbEOA1TempSetpoint.Location = new Point(cbEOA1TempSetpoint.Location.X, 157);
                                             cbEOA1HVACComfZone.Location = new Point(cbEOA1HVACComfZone.Location.X, 192);
 
-                                            // Three rows end lower than in the heater case, so the
-                                            // height is 219 with the delay and 184 without. The
+                                            // The rows end 70 px higher than in the heater case, so
+                                            // the height is 219 with the delay and 184 without. The
                                             // HVAC group box follows 68 px below, at 287 or 252.
                                             gbEOA1TempActCharact.Size = new Size(gbEOA1TempActCharact.Size.Width, 219);
                                             gbEOA1HVACSettings.Location = new Point(gbEOA1HVACSettings.Location.X, 287);
@@ -326,7 +326,7 @@ namespace CalsaTia.E4000
                                     switch (cbEOA1TempSelectProduct.SelectedIndex)
                                     {
                                         case 0: // Battery-powered actuator (STC-ONE)
-                                        case 1: // Battery-powered actuator (Thermokon)
+                                        case 1: // Basic actuator (Thermokon)
                                         case 2: // Line-powered actuator (Thermokon)
                                             lblEOA1TempPresSwOffDly.Location = new Point(lblEOA1TempPresSwOffDly.Location.X, 195);
                                             cbEOA1TempPresSwOffDly.Location = new Point(cbEOA1TempPresSwOffDly.Location.X, 192);
