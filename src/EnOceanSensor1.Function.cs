@@ -374,7 +374,7 @@ namespace CalsaTia.E4000
 			break;
 				// The room operating panel shows the EEP number group and the panel sensor type
 				// group. It has no product list.
-				case 10:	//room operating panel
+				case (int)SensorFunction.TemperatureAndSetpoint:	//room operating panel
 					gbSelectEOProduct.Visible = false;                   
 					gbEOS1DimOptions.Visible = false;
 					gbEOS1Type.Visible = false;
@@ -411,7 +411,7 @@ namespace CalsaTia.E4000
 				// inner control: temperature ranges, humidity label, light/temperature/occupancy
 				// ranges, lux ranges, or digital input. The other four are hidden explicitly so
 				// that only one is visible inside the shared group.
-				case 11: //temperature sensor
+				case (int)SensorFunction.CombinedSensors: //temperature sensor
 					gbSelectEOProduct.Visible = false;                   
 					gbEOS1DimOptions.Visible = false;
 					gbEOS1Type.Visible = false;

@@ -411,10 +411,10 @@ namespace CalsaTia.E4000
             switch (EnOceanSensorModule.sensorType[nmbrOfEOSensor])
             {
                 case "TEMPERATURE":
-                    cbEOS1SelectSetpoint.SelectedIndex = 0;
+                    cbEOS1SelectSetpoint.SelectedIndex = (int)EOTempSPParams.TempSPAdjustmen;
                     break;
                 case "HUMIDITY":
-                    cbEOS1SelectSetpoint.SelectedIndex = 1;
+                    cbEOS1SelectSetpoint.SelectedIndex = (int)EOTempSPParams.RHSPAdjustmen;
                     break;
             }
             nudEOS1LftLimRHSP.Value = EnOceanSensorModule.lftLimHumSP[nmbrOfEOSensor];
@@ -425,79 +425,79 @@ namespace CalsaTia.E4000
             switch (EnOceanSensorModule.tempSensType[nmbrOfEOSensor])
             {
                 case "M40_TO_0":
-                    cbEOS1TmpSensRanges.SelectedIndex = 0;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.M40to0;
                     break;
                 case "M30_TO_P10":
-                    cbEOS1TmpSensRanges.SelectedIndex = 1;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.M30toP10;
                     break;
                 case "M20_TO_P20":
-                    cbEOS1TmpSensRanges.SelectedIndex = 2;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.M20toP20;
                     break;
                 case "M10_TO_P30":
-                    cbEOS1TmpSensRanges.SelectedIndex = 3;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.M10toP30;
                     break;
                 case "ZERO_TO_P40":
-                    cbEOS1TmpSensRanges.SelectedIndex = 4;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.Zerotop40;
                     break;
                 case "P10_TO_P50":
-                    cbEOS1TmpSensRanges.SelectedIndex = 5;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.P10toP50;
                     break;
                 case "P20_TO_P60":
-                    cbEOS1TmpSensRanges.SelectedIndex = 6;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.P20toP60;
                     break;
                 case "P30_TO_P70":
-                    cbEOS1TmpSensRanges.SelectedIndex = 7;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.P30toP70;
                     break;
                 case "P40_TO_P80":
-                    cbEOS1TmpSensRanges.SelectedIndex = 8;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.P40toP80;
                     break;
                 case "P50_TO_P90":
-                    cbEOS1TmpSensRanges.SelectedIndex = 9;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.P50toP90;
                     break;
                 case "P60_TO_P100":
-                    cbEOS1TmpSensRanges.SelectedIndex = 10;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.P60toP100;
                     break;
                 case "M60_TO_P20":
-                    cbEOS1TmpSensRanges.SelectedIndex = 11;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.M60toP20;
                     break;
                 case "M50_TO_P30":
-                    cbEOS1TmpSensRanges.SelectedIndex = 12;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.M50toP30;
                     break;
                 case "M40_TO_P40":
-                    cbEOS1TmpSensRanges.SelectedIndex = 13;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.M40toP40;
                     break;
                 case "M30_TO_P50":
-                    cbEOS1TmpSensRanges.SelectedIndex = 14;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.M30toP50;
                     break;
                 case "M20_TO_P60":
-                    cbEOS1TmpSensRanges.SelectedIndex = 15;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.M20toP60;
                     break;
                 case "M10_TO_P70":
-                    cbEOS1TmpSensRanges.SelectedIndex = 16;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.M10toP70;
                     break;
                 case "ZERO_TO_P80":
-                    cbEOS1TmpSensRanges.SelectedIndex = 17;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.Zerotop80;
                     break;
                 case "P10_TO_P90":
-                    cbEOS1TmpSensRanges.SelectedIndex = 18;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.P10toP90;
                     break;
                 case "P20_TO_P100":
-                    cbEOS1TmpSensRanges.SelectedIndex = 19;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.P20toP100;
                     break;
                 case "P30_TO_P110":
-                    cbEOS1TmpSensRanges.SelectedIndex = 20;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.P30toP110;
                     break;
                 case "P40_TO_P120":
-                    cbEOS1TmpSensRanges.SelectedIndex = 21;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.P40toP120;
                     break;
                 case "P50_TO_P130":
-                    cbEOS1TmpSensRanges.SelectedIndex = 22;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.P50toP130;
                     break;
                 case "M10_TO_P41p2":
-                    cbEOS1TmpSensRanges.SelectedIndex = 23;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.M10toP41p2;
                     break;
                 case "M40_TO_P62p3":
-                    cbEOS1TmpSensRanges.SelectedIndex = 24;
+                    cbEOS1TmpSensRanges.SelectedIndex = (int)TmpSensRange.M40toP62p3;
                     break;
             }
             switch (EnOceanSensorModule.combSensTyp2[nmbrOfEOSensor])
@@ -509,17 +509,17 @@ namespace CalsaTia.E4000
                     // where the labels overlap.
                     lblEEPA50801.Visible = true;
                     lblEEPA50801.BringToFront();
-                    cbEOS1LuxTmpOccSensRanges.SelectedIndex = 0;
+                    cbEOS1LuxTmpOccSensRanges.SelectedIndex = (int)LuxTmpOccSensRange.L0toL510andD0to51;
                     break;
                 case "L0_TO_L1020_AND_D0_TO_D51":
                     lblEEPA50802.Visible = true;
                     lblEEPA50802.BringToFront();
-                    cbEOS1LuxTmpOccSensRanges.SelectedIndex = 1;
+                    cbEOS1LuxTmpOccSensRanges.SelectedIndex = (int)LuxTmpOccSensRange.L0toL1020andD0to51;
                     break;
                 case "L0_TO_L1530_AND_D0_TO_D51":
                     lblEEPA50803.Visible = true;
                     lblEEPA50803.BringToFront();
-                    cbEOS1LuxTmpOccSensRanges.SelectedIndex = 2;
+                    cbEOS1LuxTmpOccSensRanges.SelectedIndex = (int)LuxTmpOccSensRange.L0toL1530andD0to51;
                     break;
             }
             switch (EnOceanSensorModule.lightSensType[nmbrOfEOSensor])
@@ -529,17 +529,17 @@ namespace CalsaTia.E4000
                     // light-range label. The other light-range labels are not hidden here.
                     lblEEPA50601.Visible = true;
                     lblEEPA50601.BringToFront();
-                    cbEOS1LuxSensRanges.SelectedIndex = 0;
+                    cbEOS1LuxSensRanges.SelectedIndex = (int)LuxSensRanges.L300toL60000;
                     break;
                 case "L0_TO_L1020":
                     lblEEPA50602.Visible = true;
                     lblEEPA50602.BringToFront();
-                    cbEOS1LuxSensRanges.SelectedIndex = 1;
+                    cbEOS1LuxSensRanges.SelectedIndex = (int)LuxSensRanges.L0toL1020;
                     break;
                 case "L0_TO_L1000_10BIT":
                     lblEEPA50603.Visible = true;
                     lblEEPA50603.BringToFront();
-                    cbEOS1LuxSensRanges.SelectedIndex = 2;
+                    cbEOS1LuxSensRanges.SelectedIndex = (int)LuxSensRanges.L0toL1000_10bit;
                     break;
             }
             switch (EnOceanSensorModule.amrSensType[nmbrOfEOSensor])
@@ -549,22 +549,22 @@ namespace CalsaTia.E4000
                     // other counter types keep whatever visibility they had.
                     lblEEPA51200.Visible = true;
                     lblEEPA51200.BringToFront();
-                    cbEOS1CountType.SelectedIndex = 0;
+                    cbEOS1CountType.SelectedIndex = (int)CountTypeRange.COUNTER;
                     break;
                 case "ELECTRICITY":
                     lblEEPA51201.Visible = true;
                     lblEEPA51201.BringToFront();
-                    cbEOS1CountType.SelectedIndex = 1;
+                    cbEOS1CountType.SelectedIndex = (int)CountTypeRange.ELECTRICITY;
                     break;
                 case "GAS":
                     lblEEPA51202.Visible = true;
                     lblEEPA51202.BringToFront();
-                    cbEOS1CountType.SelectedIndex = 2;
+                    cbEOS1CountType.SelectedIndex = (int)CountTypeRange.GAS;
                     break;
                 case "WATER":
                     lblEEPA51203.Visible = true;
                     lblEEPA51203.BringToFront();
-                    cbEOS1CountType.SelectedIndex = 3;
+                    cbEOS1CountType.SelectedIndex = (int)CountTypeRange.WATER;
                     break;
             }
             switch (EnOceanSensorModule.envApp[nmbrOfEOSensor])
@@ -588,79 +588,79 @@ namespace CalsaTia.E4000
                 // plus 12. For example, UTC_M5 gives 7, UTC gives 12 and UTC_P3 gives 15. Adding a
                 // half-hour zone in the middle of the list would shift every later index.
                 case "UTC_M12":
-                    cbEOS1TimeZone.SelectedIndex = 0;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_M12;
                     break;
                 case "UTC_M11":
-                    cbEOS1TimeZone.SelectedIndex = 1;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_M11;
                     break;
                 case "UTC_M10":
-                    cbEOS1TimeZone.SelectedIndex = 2;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_M10;
                     break;
                 case "UTC_M9":
-                    cbEOS1TimeZone.SelectedIndex = 3;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_M9;
                     break;
                 case "UTC_M8":
-                    cbEOS1TimeZone.SelectedIndex = 4;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_M8;
                     break;
                 case "UTC_M7":
-                    cbEOS1TimeZone.SelectedIndex = 5;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_M7;
                     break;
                 case "UTC_M6":
-                    cbEOS1TimeZone.SelectedIndex = 6;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_M6;
                     break;
                 case "UTC_M5":
-                    cbEOS1TimeZone.SelectedIndex = 7;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_M5;
                     break;
                 case "UTC_M4":
-                    cbEOS1TimeZone.SelectedIndex = 8;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_M4;
                     break;
                 case "UTC_M3":
-                    cbEOS1TimeZone.SelectedIndex = 9;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_M3;
                     break;
                 case "UTC_M2":
-                    cbEOS1TimeZone.SelectedIndex = 10;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_M2;
                     break;
                 case "UTC_M1":
-                    cbEOS1TimeZone.SelectedIndex = 11;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_M1;
                     break;
                 case "UTC":
-                    cbEOS1TimeZone.SelectedIndex = 12;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_M0;
                     break;
                 case "UTC_P1":
-                    cbEOS1TimeZone.SelectedIndex = 13;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_P1;
                     break;
                 case "UTC_P2":
-                    cbEOS1TimeZone.SelectedIndex = 14;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_P2;
                     break;
                 case "UTC_P3":
-                    cbEOS1TimeZone.SelectedIndex = 15;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_P3;
                     break;
                 case "UTC_P4":
-                    cbEOS1TimeZone.SelectedIndex = 16;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_P4;
                     break;
                 case "UTC_P5":
-                    cbEOS1TimeZone.SelectedIndex = 17;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_P5;
                     break;
                 case "UTC_P6":
-                    cbEOS1TimeZone.SelectedIndex = 18;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_P6;
                     break;
                 case "UTC_P7":
-                    cbEOS1TimeZone.SelectedIndex = 19;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_P7;
                     break;
                 case "UTC_P8":
-                    cbEOS1TimeZone.SelectedIndex = 20;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_P8;
                     break;
                 case "UTC_P9":
-                    cbEOS1TimeZone.SelectedIndex = 21;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_P9;
                     break;
                 case "UTC_P10":
-                    cbEOS1TimeZone.SelectedIndex = 22;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_P10;
                     break;
                 case "UTC_P11":
-                    cbEOS1TimeZone.SelectedIndex = 23;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_P11;
                     break;
                 case "UTC_P12":
-                    cbEOS1TimeZone.SelectedIndex = 24;
+                    cbEOS1TimeZone.SelectedIndex = (int)ClockModelUTCM12.UTC_P12;
                     break;
             }
             switch (EnOceanSensorModule.occSensType[nmbrOfEOSensor])
@@ -796,10 +796,10 @@ namespace CalsaTia.E4000
                     cbEOSensorFunction.SelectedIndex = 9;
                     break;
                 case "ROOM_OP_PANEL":
-                    cbEOSensorFunction.SelectedIndex = 10;
+                    cbEOSensorFunction.SelectedIndex = (int)SensorFunction.TemperatureAndSetpoint;
                     break;
                 case "TEMP_SENSOR":
-                    cbEOSensorFunction.SelectedIndex = 11;
+                    cbEOSensorFunction.SelectedIndex = (int)SensorFunction.CombinedSensors;
                     break;
                 case "TEMP_HUM_SENSOR":
                     cbEOSensorFunction.SelectedIndex = 12;

@@ -1110,7 +1110,7 @@ namespace CalsaTia.E4000 {
                         // visibility, output 4 keeps its previous type spec, and the second switch
                         // below prints no line for output 4.
                         switch (cbEOS1SelectSetpoint.SelectedIndex) {
-                            case 0: // temperature value
+                            case (int)EOTempSPParams.TempSPAdjustmen: // temperature value
                                 gbEOS1RHSPAdj.Visible = false;
                                 gbEOS1TempSPAdj.Visible = true;
                                 // Placed at 213 instead of the 163 used by the other
@@ -1137,7 +1137,7 @@ namespace CalsaTia.E4000 {
                                 EnOceanSensorModule.nvoEO1_4_TypeSpec[nmbrOfEOSensor].TypeName = tempNvType;
                                 break;
                             
-                            case 1: // humidity value
+                            case (int)EOTempSPParams.RHSPAdjustmen: // humidity value
                                 gbEOS1RHSPAdj.Visible = true;
                                 gbEOS1TempSPAdj.Visible = false;
                                 gbEOS1RHSPAdj.Location = new System.Drawing.Point(gbEOS1RHSPAdj.Location.X, 213);
@@ -1188,12 +1188,12 @@ namespace CalsaTia.E4000 {
 
                         // nvoEO1_4
                         switch (cbEOS1SelectSetpoint.SelectedIndex) {
-                            case 0: // temperature value
+                            case (int)EOTempSPParams.TempSPAdjustmen: // temperature value
                                 tbROP.AppendText("nvoEO1_4_" + (nmbrOfEOSensor + 1) + " Type : "
                                     + EnOceanSensorModule.nvoEO1_4_TypeSpec[nmbrOfEOSensor].TypeName + " -> Temperature setpoint" + Environment.NewLine);
                                 break;
 
-                            case 1: // humidity value
+                            case (int)EOTempSPParams.RHSPAdjustmen: // humidity value
                                 tbROP.AppendText("nvoEO1_4_" + (nmbrOfEOSensor + 1) + " Type : "
                                     + EnOceanSensorModule.nvoEO1_4_TypeSpec[nmbrOfEOSensor].TypeName + " -> Humidity setpoint" + Environment.NewLine);
                                 break;
@@ -1234,7 +1234,7 @@ namespace CalsaTia.E4000 {
                         // 4's type and output 4's summary line. The setpoint groups then keep
                         // their previous visibility.
                         switch (cbEOS1SelectSetpoint.SelectedIndex) {
-                            case 0: // temperature value
+                            case (int)EOTempSPParams.TempSPAdjustmen: // temperature value
                                 gbEOS1RHSPAdj.Visible = false;
                                 gbEOS1TempSPAdj.Visible = true;
                                 gbEOS1TempSPAdj.Location = new System.Drawing.Point(gbEOS1TempSPAdj.Location.X, 213);
@@ -1253,7 +1253,7 @@ namespace CalsaTia.E4000 {
                                 EnOceanSensorModule.nvoEO1_4_TypeSpec[nmbrOfEOSensor].TypeName = tempNvType;
                                 break;
                             
-                            case 1: // humidity value
+                            case (int)EOTempSPParams.RHSPAdjustmen: // humidity value
                                 gbEOS1RHSPAdj.Visible = true;
                                 gbEOS1TempSPAdj.Visible = false;
                                 gbEOS1RHSPAdj.Location = new System.Drawing.Point(gbEOS1RHSPAdj.Location.X, 213);
@@ -1298,12 +1298,12 @@ namespace CalsaTia.E4000 {
 
                         // nvoEO1_4
                         switch (cbEOS1SelectSetpoint.SelectedIndex) {
-                            case 0: // temperature value
+                            case (int)EOTempSPParams.TempSPAdjustmen: // temperature value
                                 tbROP.AppendText("nvoEO1_4_" + (nmbrOfEOSensor + 1) + " Type : "
                                     + EnOceanSensorModule.nvoEO1_4_TypeSpec[nmbrOfEOSensor].TypeName + " -> Temperature setpoint" + Environment.NewLine);
                                 break;
 
-                            case 1: // humidity value
+                            case (int)EOTempSPParams.RHSPAdjustmen: // humidity value
                                 tbROP.AppendText("nvoEO1_4_" + (nmbrOfEOSensor + 1) + " Type : "
                                     + EnOceanSensorModule.nvoEO1_4_TypeSpec[nmbrOfEOSensor].TypeName + " -> Humidity setpoint" + Environment.NewLine);
                                 break;
@@ -1340,7 +1340,7 @@ namespace CalsaTia.E4000 {
                         lblEEPA51012.BringToFront();
                         EnOceanSensorModule.ropSensType[nmbrOfEOSensor] = "TEMP_HUM_AND_SP";
                         switch (cbEOS1SelectSetpoint.SelectedIndex) {
-                            case 0: // temperature value
+                            case (int)EOTempSPParams.TempSPAdjustmen: // temperature value
                                 gbEOS1RHSPAdj.Visible = false;
                                 gbEOS1TempSPAdj.Visible = true;
                                 gbEOS1TempSPAdj.Location = new System.Drawing.Point(gbEOS1TempSPAdj.Location.X, 213);
@@ -1361,7 +1361,7 @@ namespace CalsaTia.E4000 {
                                 EnOceanSensorModule.nvoEO1_4_TypeSpec[nmbrOfEOSensor].TypeName = tempNvType;
                                 break;
                             
-                            case 1: // humidity value
+                            case (int)EOTempSPParams.RHSPAdjustmen: // humidity value
                                 gbEOS1RHSPAdj.Visible = true;
                                 gbEOS1TempSPAdj.Visible = false;
                                 gbEOS1RHSPAdj.Location = new System.Drawing.Point(gbEOS1RHSPAdj.Location.X, 213);
@@ -1407,12 +1407,12 @@ namespace CalsaTia.E4000 {
 
                         // nvoEO1_4
                         switch (cbEOS1SelectSetpoint.SelectedIndex) {
-                            case 0: // temperature value
+                            case (int)EOTempSPParams.TempSPAdjustmen: // temperature value
                                 tbROP.AppendText("nvoEO1_4_" + (nmbrOfEOSensor + 1) + " Type : "
                                     + EnOceanSensorModule.nvoEO1_4_TypeSpec[nmbrOfEOSensor].TypeName + " -> Temperature setpoint" + Environment.NewLine);
                                 break;
 
-                            case 1: // humidity value
+                            case (int)EOTempSPParams.RHSPAdjustmen: // humidity value
                                 tbROP.AppendText("nvoEO1_4_" + (nmbrOfEOSensor + 1) + " Type : "
                                     + EnOceanSensorModule.nvoEO1_4_TypeSpec[nmbrOfEOSensor].TypeName + " -> Humidity setpoint" + Environment.NewLine);
                                 break;

@@ -7,7 +7,7 @@ namespace CalsaTia.E4000
   {
     private void cbEOS1ROPSensType_SelectedIndexChanged(object sender, System.EventArgs e)
     {
-      if (cbEOSensorFunction.SelectedIndex == 10)
+      if (cbEOSensorFunction.SelectedIndex == (int)SensorFunction.TemperatureAndSetpoint)
       {
         tbROP.Clear();
         switch (cbEOS1ROPSensType.SelectedIndex)
@@ -734,7 +734,7 @@ namespace CalsaTia.E4000
 
               switch (cbEOS1SelectSetpoint.SelectedIndex)
               {
-                case 0:
+                case (int)EOTempSPParams.TempSPAdjustmen:
                   gbEOS1RHSPAdj.Visible = false;
                   gbEOS1TempSPAdj.Visible = true;
                   gbEOS1TempSPAdj.Location = new System.Drawing.Point(gbEOS1TempSPAdj.Location.X, 213);
@@ -744,7 +744,7 @@ namespace CalsaTia.E4000
                   EnOceanSensorModule.nvoEO1_4_TypeSpec[nmbrOfEOSensor].Scope = stdScope;
                   EnOceanSensorModule.nvoEO1_4_TypeSpec[nmbrOfEOSensor].TypeName = tempNvType;
                   break;
-                case 1:
+                case (int)EOTempSPParams.RHSPAdjustmen:
                   gbEOS1RHSPAdj.Visible = true;
                   gbEOS1TempSPAdj.Visible = false;
                   gbEOS1RHSPAdj.Location = new System.Drawing.Point(gbEOS1RHSPAdj.Location.X, 213);
@@ -778,10 +778,10 @@ namespace CalsaTia.E4000
 
               switch (cbEOS1SelectSetpoint.SelectedIndex)
               {
-                case 0:
+                case (int)EOTempSPParams.TempSPAdjustmen:
                   tbROP.AppendText(String.Format("nvoEO1_4_{0} Type : {1}", nmbrOfEOSensor + 1, EnOceanSensorModule.nvoEO1_4_TypeSpec[nmbrOfEOSensor].TypeName) + " -> Temperature setpoint" + Environment.NewLine);
                   break;
-                case 1:
+                case (int)EOTempSPParams.RHSPAdjustmen:
                   tbROP.AppendText(String.Format("nvoEO1_4_{0} Type : {1}", nmbrOfEOSensor + 1, EnOceanSensorModule.nvoEO1_4_TypeSpec[nmbrOfEOSensor].TypeName) + " -> Humidity setpoint" + Environment.NewLine);
                   break;
               }
@@ -810,7 +810,7 @@ namespace CalsaTia.E4000
 
               switch (cbEOS1SelectSetpoint.SelectedIndex)
               {
-                case 0:
+                case (int)EOTempSPParams.TempSPAdjustmen:
                   gbEOS1RHSPAdj.Visible = false;
                   gbEOS1TempSPAdj.Visible = true;
                   gbEOS1TempSPAdj.Location = new System.Drawing.Point(gbEOS1TempSPAdj.Location.X, 213);
@@ -820,7 +820,7 @@ namespace CalsaTia.E4000
                   EnOceanSensorModule.nvoEO1_4_TypeSpec[nmbrOfEOSensor].Scope = stdScope;
                   EnOceanSensorModule.nvoEO1_4_TypeSpec[nmbrOfEOSensor].TypeName = tempNvType;
                   break;
-                case 1:
+                case (int)EOTempSPParams.RHSPAdjustmen:
                   gbEOS1RHSPAdj.Visible = true;
                   gbEOS1TempSPAdj.Visible = false;
                   gbEOS1RHSPAdj.Location = new System.Drawing.Point(gbEOS1RHSPAdj.Location.X, 213);
@@ -854,10 +854,10 @@ namespace CalsaTia.E4000
 
               switch (cbEOS1SelectSetpoint.SelectedIndex)
               {
-                case 0:
+                case (int)EOTempSPParams.TempSPAdjustmen:
                   tbROP.AppendText(String.Format("nvoEO1_4_{0} Type : {1}", nmbrOfEOSensor + 1, EnOceanSensorModule.nvoEO1_4_TypeSpec[nmbrOfEOSensor].TypeName) + " -> Temperature setpoint" + Environment.NewLine);
                   break;
-                case 1:
+                case (int)EOTempSPParams.RHSPAdjustmen:
                   tbROP.AppendText(String.Format("nvoEO1_4_{0} Type : {1}", nmbrOfEOSensor + 1, EnOceanSensorModule.nvoEO1_4_TypeSpec[nmbrOfEOSensor].TypeName) + " -> Humidity setpoint" + Environment.NewLine);
                   break;
               }
@@ -886,7 +886,7 @@ namespace CalsaTia.E4000
 
               switch (cbEOS1SelectSetpoint.SelectedIndex)
               {
-                case 0:
+                case (int)EOTempSPParams.TempSPAdjustmen:
                   gbEOS1RHSPAdj.Visible = false;
                   gbEOS1TempSPAdj.Visible = true;
                   gbEOS1TempSPAdj.Location = new System.Drawing.Point(gbEOS1TempSPAdj.Location.X, 213);
@@ -896,7 +896,7 @@ namespace CalsaTia.E4000
                   EnOceanSensorModule.nvoEO1_4_TypeSpec[nmbrOfEOSensor].Scope = stdScope;
                   EnOceanSensorModule.nvoEO1_4_TypeSpec[nmbrOfEOSensor].TypeName = tempNvType;
                   break;
-                case 1:
+                case (int)EOTempSPParams.RHSPAdjustmen:
                   gbEOS1RHSPAdj.Visible = true;
                   gbEOS1TempSPAdj.Visible = false;
                   gbEOS1RHSPAdj.Location = new System.Drawing.Point(gbEOS1RHSPAdj.Location.X, 213);
@@ -929,10 +929,10 @@ namespace CalsaTia.E4000
               tbROP.AppendText(String.Format("nvoEO1_3_{0} Not Used, Default: SNVT_time_stamp", nmbrOfEOSensor + 1) + Environment.NewLine);
               switch (cbEOS1SelectSetpoint.SelectedIndex)
               {
-                case 0:
+                case (int)EOTempSPParams.TempSPAdjustmen:
                   tbROP.AppendText(String.Format("nvoEO1_4_{0} Type : {1}", nmbrOfEOSensor + 1, EnOceanSensorModule.nvoEO1_4_TypeSpec[nmbrOfEOSensor].TypeName) + " -> Temperature setpoint" + Environment.NewLine);
                   break;
-                case 1:
+                case (int)EOTempSPParams.RHSPAdjustmen:
                   tbROP.AppendText(String.Format("nvoEO1_4_{0} Type : {1}", nmbrOfEOSensor + 1, EnOceanSensorModule.nvoEO1_4_TypeSpec[nmbrOfEOSensor].TypeName) + " -> Humidity setpoint" + Environment.NewLine);
                   break;
               }
