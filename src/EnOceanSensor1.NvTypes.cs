@@ -604,7 +604,7 @@ namespace CalsaTia.E4000
                 break;
 
                 // 10 => ROP & Programmable RPS
-                case 10:
+                case (int)SensorFunction.TemperatureAndSetpoint:
 
                     // This branch assigns no type and appends the text of tbROP as it stands, with
                     // no separator or blank line of its own. The eight TypeSpecs of this slot keep
@@ -615,7 +615,7 @@ namespace CalsaTia.E4000
                 //Sensors:
 
                 // 11 => Temperature Sensors
-                case 11:
+                case (int)SensorFunction.CombinedSensors:
 
                     // Only output 0 carries a value, the temperature; outputs 1 to 7 are
                     // placeholders.
@@ -1489,12 +1489,12 @@ namespace CalsaTia.E4000
             // txtStatus must be a direct child TextBox; the same null and cast rules apply as for
             // the result form. This line is reached for every selection, including 10 and
             // unmatched indexes, as long as nothing above threw.
-            Form error = System.Windows.Forms.Application.OpenForms["E4000ConfigPlugInForm"];
+            Form mainForm = System.Windows.Forms.Application.OpenForms["E4000ConfigPlugInForm"];
             
-            TextBox ErrorResult = (TextBox)error.Controls["txtStatus"];
+            TextBox status = (TextBox)mainForm.Controls["txtStatus"];
             // One status line is added per call, independent of which branch ran or whether it
             // assigned anything.
-            ErrorResult.AppendText(string.Format("Network Variable Types Retrieved") + Environment.NewLine);
+            status.AppendText(string.Format("Network Variable Types Retrieved") + Environment.NewLine);
            
         }
     }

@@ -140,8 +140,8 @@ namespace CalsaTia.E4000 {
 		}
 
 		/// <summary>
-		/// The fallback is index 1, not 0. This handler only sets the combo, and no handler shown
-		/// here writes a code for it.
+		/// The fallback is index 1, not 0. Through cbSwValueProduct_SelectedIndexChanged, an
+		/// unknown code becomes SENSOR_TYPE_1.
 		/// </summary>
 		private void cbSwValueProduct_VisibleChanged(object sender, System.EventArgs e) {
 

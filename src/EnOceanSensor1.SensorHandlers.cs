@@ -14,8 +14,7 @@ namespace CalsaTia.E4000
             // Each selection stores its name in the per-sensor array at index nmbrOfEOSensor. A
             // SelectedIndex of -1 matches no case and leaves both the stored value and the labels
             // unchanged.
-            int index = cbEOS1EnvApp.SelectedIndex;
-            switch (index)
+            switch (cbEOS1EnvApp.SelectedIndex)
             {
                 case 0:                        // WEATHER_STATION
                     lblEEPA51301.Visible = true;
@@ -193,8 +192,8 @@ namespace CalsaTia.E4000
                 lblEOS1SwOffDlyDI.Visible = false;
                 nudEOS1SwOnDlyDI.Visible = false;
                 nudEOS1SwOffDlyDI.Visible = false;
-                // The three layouts place the open-contact row at Y 55/52, 90/87 or 125/123 and
-                // set the group height to 79, 114 or 149. Each shown delay row adds 35 px; for
+                // The three layouts place the open-contact row at Y 55/52 or 90/87 and set the
+                // group height to 79, 114 or 149. Each shown delay row adds 35 px; for
                 // example, both delays shown gives 79 + 35 + 35 = 149.
                 lblEOS1SndTelOnOpn.Location = new System.Drawing.Point(lblEOS1SndTelOnOpn.Location.X, 55);
                 cbEOS1SndTelOnOpn.Location = new System.Drawing.Point(cbEOS1SndTelOnOpn.Location.X, 52);

@@ -311,16 +311,16 @@ namespace CalsaTia.E4000
         /// </summary>
         public static EnOceanSensor1 InstanceActive;
         /// <summary>
-        /// A field initializer, so it runs once per form before the constructor body. The form
-        /// keeps the value it read at that point, and a later change to the plug-in "Count"
+        /// A field initializer, so it runs once per form before the constructor body, which then
+        /// replaces it with the sensor index it is given. A later change to the plug-in "Count"
         /// variable does not update it.
         /// </summary>
         int nmbrOfEOSensor = Definition.toInt(Definition.plugInvar("Count", null, null));
         /// <summary>
-        /// The explicit cast keeps the literal's type as short. Any code that compares or passes
-        /// this value sees a 16-bit integer.
+        /// Declared short, so any code that compares or passes this value sees a 16-bit
+        /// integer.
         /// </summary>
-        short stdScope = (short)(45);
+        short stdScope = 45;
         #endregion
 
         protected override void Dispose(bool disposing)
