@@ -118,7 +118,7 @@ namespace CalsaTia.E4000
         /// Cancel is refused once Value is above 68, the stage the timer finishes alone; before
         /// that, subscribers hear the stop first and then the parent is re-enabled.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             if (pbDownload.Value > 68)
             {

@@ -265,7 +265,7 @@ namespace CalsaTia.E4000
                 switch (m_commandId)
                 {
                         // Upload all configuration parameters
-                    case (EnumCommandIds)10001:
+                    case E4000ConfigPlugInObject.CommandId_GetCPs:
                         {
                             switch (m_refClassId)
                             {
@@ -521,7 +521,7 @@ namespace CalsaTia.E4000
                 switch (m_commandId)
                 {
                         // Download all configuration parameters
-                    case (EnumCommandIds)10001:
+                    case E4000ConfigPlugInObject.CommandId_GetCPs:
                         {
                             switch (m_refClassId)
                             {

@@ -274,7 +274,7 @@ namespace CalsaTia.E4000
 			EnOceanSensorModule.crSwOffDly[nmbrOfEOSensor] = nudEOS1SwOffDlyCR.Value;
 		}
 		
-		#region weather mode event handlers
+		#region window command event handlers
 		/// <summary>
 		/// The five entries of each window combo box map in order onto WINDOW_CMD_0 to
 		/// WINDOW_CMD_4. The same mapping is repeated for the opened, tilted and closed states of

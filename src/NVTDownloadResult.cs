@@ -265,13 +265,13 @@ namespace CalsaTia.E4000
             // (Mono's), the dialog keeps its own toolbar and print button.
             FieldInfo tsInfo = t.GetField("toolStrip1",
                                 BindingFlags.NonPublic | BindingFlags.Instance);
-            FieldInfo prnButton = t.GetField("printToolStripButton",
+            FieldInfo prnButtonInfo = t.GetField("printToolStripButton",
                                 BindingFlags.NonPublic | BindingFlags.Instance);
             txtStatus = textToPrint;
-            if (tsInfo == null || prnButton == null) return;
+            if (tsInfo == null || prnButtonInfo == null) return;
 
             ToolStrip ts = (ToolStrip)tsInfo.GetValue(this);
-            ToolStripButton tsButton = (ToolStripButton)prnButton.GetValue(this);
+            ToolStripButton tsButton = (ToolStripButton)prnButtonInfo.GetValue(this);
             tsButton.Visible = false;
             myPrintButton = new ToolStripButton();
             myPrintButton.ToolTipText = tsButton.ToolTipText;
