@@ -297,7 +297,6 @@ namespace CalsaTia.E4000
             // The built-in print button is hidden because it prints the preview document directly
             // with no printer choice; this handler shows a PrintDialog first.
             ts.ItemClicked += new ToolStripItemClickedEventHandler(toolBar1_Click);
-            txtStatus = textToPrint;
         }
         #endregion Constructor
     }
