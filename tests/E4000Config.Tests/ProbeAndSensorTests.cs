@@ -179,7 +179,7 @@ namespace E4000Config.Tests
         /// Sensor window 3 (temperature and humidity) edits slot 2 only. Its function changed to
         /// temperature sensor gives the slot the NV types GetEOSensorNVTypes assigns: a download
         /// retypes (and disconnects) only the NV whose type changes, and the other nine slots stay
-        /// as they were.
+        /// as they were. The staircase timer picked in the window is the one downloaded.
         /// </summary>
         [Fact]
         public void SensorWindowEditsOnlyItsSlotAndDownloadRetypesItsNVs()
@@ -196,6 +196,7 @@ namespace E4000Config.Tests
                     Ctl<ComboBox>(w, "cbEOSensorFunction").SelectedIndex = (int)SensorFunction.CombinedSensors;
                     Assert.Equal((int)TmpSensRange.Zerotop40, Ctl<ComboBox>(w, "cbEOS1TmpSensRanges").SelectedIndex);
                     Ctl<ComboBox>(w, "cbEOS1TmpSensRanges").SelectedIndex = (int)TmpSensRange.M10toP30;
+                    Ctl<ComboBox>(w, "cbEOS1StaircaseTmr").SelectedIndex = 6;
                 });
                 Assert.Equal(new[] { "SW_ON_OFF", "TEMP_SENSOR", "TEMP_SENSOR", "SW_WINDOW_HANDLE" }, EnOceanSensorModule.eoSensorFunc.Take(4));
                 Assert.Equal(new[] { "ZERO_TO_P40", "ZERO_TO_P40", "M10_TO_P30", "ZERO_TO_P40" }, EnOceanSensorModule.tempSensType.Take(4));
@@ -204,6 +205,7 @@ namespace E4000Config.Tests
                 string slot = Block(host.DbText, "enOceanSensor1[2]");
                 Assert.Contains("cp UCPTeoFuncType = TEMP_SENSOR", slot);
                 Assert.Contains("cp UCPTtempSensType = M10_TO_P30", slot);
+                Assert.Contains("cp UCPTdelayTimeMin = 7", slot);
                 Assert.Contains("nv nvoEO1_0_3 type=SNVT_temp_p program=0000000000000000 scope=0 connected=yes", slot);
                 Assert.Matches("nv nvoEO1_1_3 type=SNVT_time_stamp program=0000000000000000 scope=[0-9]+ connected=no", slot);
                 for (int i = 0; i < 10; i++)
